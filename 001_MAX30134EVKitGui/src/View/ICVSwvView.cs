@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+namespace MAX30134EVKitGui.View
+{
+    /// <summary>
+    /// View for the CV/SWV settings.
+    /// </summary>
+    public interface ICVSwvView
+    {
+        IReadOnlyCollection<string> BitFields { get; }
+        bool Enabled { get; set; }
+
+        event EventHandler<BitFieldEventArgs> BitFieldWrite;
+        /// <summary>
+        /// Values are doubles carried in the shared event arguments type.
+        /// </summary>
+        event EventHandler<Welrevex.SensorCommon.View.EventArgs<Double>> ClockPeriodChanged;
+        event EventHandler<Welrevex.SensorCommon.View.EventArgs<Double>> DacStepMillivoltChanged;
+        event EventHandler<Welrevex.SensorCommon.View.EventArgs<Double>> DacStopVoltageChanged;
+
+        void DisplayBitField(string name, int value);
+        void DisplayDacStopVoltage(double value);
+        /// <summary>
+        /// The meaning of the boolean flag is not given here.
+        /// </summary>
+        void DisplayDacValue(double dacValue, int eisDac, bool v);
+        void SetStepVoltageDropdownItems(List<double> list);
+    }
+}
