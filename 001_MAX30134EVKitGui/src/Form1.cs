@@ -1,4 +1,3 @@
-using Welrevex.SensorCommon.Presenter;
 using Welrevex.SensorCommon.Registers;
 using MAX30134EVKitGui.Model;
 using MAX30134EVKitGui.Presenter;
@@ -231,6 +230,7 @@ namespace MAX30134EVKitGui
         /// </summary>
         public void SetNonStreamViewsEnable(bool enable)
         {
+            streaming = !enable;
             this.InvokeIfRequired(f =>
             {
                 sensorAdcView1.Enabled = enable;
@@ -336,10 +336,9 @@ namespace MAX30134EVKitGui
         /// </summary>
         private void InitializeConnection()
         {
-            IUsbComPortModel comPort = new UsbComPortModel(2922, 30134);
             // The presenter is not stored in a field. It is passed the form and the shared
             // connection state, the same as every presenter created below.
-            var connectionpresenter = new ConnectionPresenter(connectState, comPort, max30134Repo, this);
+            var connectionpresenter = new ConnectionPresenter(connectState, usbComPort, max30134Repo, this);
         }
 
         /// <summary>
@@ -444,6 +443,10 @@ namespace MAX30134EVKitGui
         private void InitializeUsbComPort()
         {
             usbComPort = new UsbComPortModel(2922, 30134);
+            FormClosed += (sender, e) => usbComPort.CleanUp();
+#if SIMULATION_MODE
+            max30134Repo.SimulationMode = true;
+#endif
         }
 
         /// <summary>

@@ -39,9 +39,9 @@ namespace MAX30134EVKitGui.Model
 
         public static double CodesToFrequency(int clkDivCode, int fineFreqCode)
         {
-            // The fine code is a 4-bit two's-complement-like field with the cutoff above 8. For
-            // example, 15 becomes -1, while 8 stays +8.
-            var fineFreq = fineFreqCode > 8 ? fineFreqCode - 16 : fineFreqCode;
+            // The fine code is a 4-bit two's complement field. For example, 15 becomes -1 and 8
+            // becomes -8.
+            var fineFreq = fineFreqCode > 7 ? fineFreqCode - 16 : fineFreqCode;
 
             // Codes 0 to 10 halve from 160 kHz per step. Codes 11 and up halve from 80 Hz. Each
             // fine step scales by 2^(1/16), for example clkDiv 2 with fine 0 gives 40000 Hz.

@@ -19,7 +19,7 @@ namespace MAX30134EVKitGui.Model
             this.registerMap = registerMap;
         }
 
-        public int[] RegisterRead(int address, int len)
+        public override int[] RegisterRead(int address, int len)
         {
             var regs = base.RegisterRead(address, len);
             for (int i = 0; i < len; i++)
@@ -37,7 +37,7 @@ namespace MAX30134EVKitGui.Model
             RegisterWrite(address, 7, 0, val);
         }
 
-        public void RegisterWrite(int address, int stop, int start, int val)
+        public override void RegisterWrite(int address, int stop, int start, int val)
         {
             // Reading back after each write keeps the cache equal to what the device actually
             // holds, not to what was sent.

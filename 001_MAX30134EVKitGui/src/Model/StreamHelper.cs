@@ -56,7 +56,7 @@ namespace MAX30134EVKitGui.Model
                     try
                     {
                         var data = Protocol.ReadData();
-                        if ((data.Type != StatusData) && (data.Type != FifoData) && (data.Type != Measurement))
+                        if ((data.Type != StatusData) && (data.Type != SerialDevice.Command.FifoData) && (data.Type != Measurement))
                         {
                             Log.Error("Unknown response command byte/type" + data.Type + " " + (int)data.Type);
                         }

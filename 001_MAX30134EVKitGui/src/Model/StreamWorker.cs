@@ -40,6 +40,7 @@ namespace MAX30134EVKitGui.Model
 
             streamWorker.ProgressChanged += OnStreamWorkerProgressChanged;
             streamWorker.DoWork += OnStreamWorkerDoWork;
+            streamWorker.RunWorkerCompleted += OnStreamWorkerRunWorkerCompleted;
             streamWorker.WorkerReportsProgress = true;
         }
 
@@ -84,7 +85,7 @@ namespace MAX30134EVKitGui.Model
                     // Uses the uncached protocol, unlike StreamHelper.
                     var data = Protocol.ReadData();
 
-                    if ((data.Type == StatusData) || (data.Type == FifoData) || (data.Type == Measurement))
+                    if ((data.Type == StatusData) || (data.Type == SerialDevice.Command.FifoData) || (data.Type == Measurement))
                         streamWorker.ReportProgress(0, data);
                     else
                         Log.Error("Unknown response command byte/type" + data.Type + " " + (int)data.Type);
@@ -100,8 +101,14 @@ namespace MAX30134EVKitGui.Model
                 }
             }
             state = false;
-            // Raised on the worker thread, not through the progress context, so UI handlers must
-            // marshal it themselves.
+        }
+
+        /// <summary>
+        /// Raised once the worker is free again, on the context that called Start, so a handler
+        /// may Start again.
+        /// </summary>
+        private void OnStreamWorkerRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
             StopComplete?.Invoke(this, EventArgs.Empty);
         }
     }

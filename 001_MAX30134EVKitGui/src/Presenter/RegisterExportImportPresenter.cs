@@ -94,10 +94,10 @@ namespace MAX30134EVKitGui.Presenter {
 						// Lines starting with '%' are headers or comments and are skipped.
 						if (!elements[0].StartsWith("%")) {
 							if (repo.MAX30134RegisterMap.Name == elements[0]) {
-								string addrString = elements[1].TrimEnd(s);
-								string valString = elements[3].TrimEnd(s);
 								int addr = -1;
 								try {
+									string addrString = elements[1].TrimEnd(s);
+									string valString = elements[3].TrimEnd(s);
 									addr = int.Parse(addrString, System.Globalization.NumberStyles.HexNumber);
 									int val = int.Parse(valString, System.Globalization.NumberStyles.HexNumber);
 									IMAX30134CachedProtocol protocol = repo.MAX30134CachedProtocol;

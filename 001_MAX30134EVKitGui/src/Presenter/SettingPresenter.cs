@@ -62,6 +62,7 @@ namespace MAX30134EVKitGui.Presenter
             conversionView.BitFieldWrite += OnConversionViewBitFieldWrite;
 
             eisView.ClockFrequencyChanged += OnEisViewClockFrequencyChanged;
+            eisView.RunCalibration += OnEisViewRunCalibration;
 
             cvSwvView.ClockPeriodChanged += OnCVSwvViewClockPeriodChanged;
             cvSwvView.DacStepMillivoltChanged += OnCVSwvViewDacStepMillivoltChanged;
@@ -226,7 +227,7 @@ namespace MAX30134EVKitGui.Presenter
         {
             switch (e.Message)
             {
-                case (MessageUI.ReadAll):
+                case (MessageUI.UpdateRegisters):
                     ReadAndDisplayAllRegisters();
                     break;
                 case (MessageUI.VoltageReferenceChanged):
@@ -243,7 +244,7 @@ namespace MAX30134EVKitGui.Presenter
                     break;
                 // New calibration constants change the code for the same voltage, so all four DACs
                 // are re-encoded from the voltages currently shown in the view.
-                case (MessageUI.DacSoftwareCalibrationChanged):
+                case (MessageUI.DacSoftwareCalibrationChanged) when connectState.ConnectState == ConnectState.Device:
                     ProcessAndWriteDacValue("DACA_CODE", sensorAdcView.DacAVoltage);
                     ProcessAndWriteDacValue("DACB_CODE", sensorAdcView.DacBVoltage);
                     ProcessAndWriteDacValue("DACC_CODE", sensorAdcView.DacCVoltage);
@@ -306,6 +307,19 @@ namespace MAX30134EVKitGui.Presenter
             // reflects the computed values.
             eisView.DisplayBitField("EIS_CLK_DIV", clkDiv);
             eisView.DisplayBitField("EIS_FINE_FREQ", fineFreq);
+        }
+
+        /// <summary>
+        /// Runs the kit's frequency-trim calibration, then shows the trims it set.
+        /// </summary>
+        void OnEisViewRunCalibration(object sender, EventArgs e)
+        {
+            if (connectState.ConnectState == ConnectState.Device)
+            {
+                Protocol.EisCalibration((byte)SerialDevice.EisCalibration.FrequencyTrim);
+                eisView.DisplayBitField("FAST_TRIM_ADJ", Protocol.ReadBitField("FAST_TRIM_ADJ"));
+                eisView.DisplayBitField("SLOW_TRIM_ADJ", Protocol.ReadBitField("SLOW_TRIM_ADJ"));
+            }
         }
 
         void OnFormViewConversionTabSelected(object sender, EventArgs e)

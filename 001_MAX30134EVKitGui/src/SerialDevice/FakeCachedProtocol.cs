@@ -8,7 +8,7 @@ namespace MAX30134EVKitGui.SerialDevice
     /// Simulated device backed by a 256-entry in-memory register array, so register addresses must
     /// stay in 0..255; cached reads see the same array as plain reads.
     /// </summary>
-    public class FakeCachedProtocol : IMAX30134CachedProtocol
+    public class FakeCachedProtocol : IMAX30134CachedProtocol, IMAX30134Protocol
     {
         public FakeCachedProtocol(Map registerMap)
         {

@@ -131,7 +131,7 @@ namespace MAX30134EVKitGui.SerialDevice {
             return RegisterRead(address, 1)[0];
         }
 
-        public int[] RegisterRead(int address, int len) {
+        public virtual int[] RegisterRead(int address, int len) {
             if (len < 1) {
                 throw new ArgumentOutOfRangeException("len", "len needs to be 1 or greater");
             }
@@ -179,7 +179,7 @@ namespace MAX30134EVKitGui.SerialDevice {
             return ret;
         }
 
-        public void RegisterWrite(int address, int stop, int start, int val) {
+        public virtual void RegisterWrite(int address, int stop, int start, int val) {
             // Address and value are sent in hex, the stop and start bit numbers in decimal.
             string command = string.Format("{0},{1:X},{2},{3},{4:X}", (int)(Command.RegisterWrite), address, stop, start, val);
             string response;

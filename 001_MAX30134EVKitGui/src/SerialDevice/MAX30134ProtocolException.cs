@@ -1,7 +1,6 @@
 using System;
 using System.Management; 
 using SerialWrap;
-using WelrevexSensor.Common.Serial;
 
 namespace MAX30134EVKitGui.SerialDevice
 {

@@ -159,9 +159,13 @@ namespace MAX30134EVKitGui.View
                     items[i] = list[i];
                 }
 
+                var index = c.SelectedIndex;
                 c.Items.Clear();               
                 c.Items.AddRange(items);
-                c.Text = c.Items[c.SelectedIndex].ToString();
+                if (index >= 0)
+                {
+                    c.Text = c.Items[index].ToString();
+                }
             });
         }
 

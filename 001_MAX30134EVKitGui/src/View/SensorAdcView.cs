@@ -238,6 +238,7 @@ namespace MAX30134EVKitGui.View
         /// </summary>
         public void SetIntegrationOptions(IntegrationOption option)
         {
+            int itemIndex = cboConversionTime.SelectedIndex;
             cboConversionTime.Items.Clear();
             switch (option)
             {
@@ -252,15 +253,16 @@ namespace MAX30134EVKitGui.View
                     break;
             }
 
-            // Clearing the items drops the selection, so the box falls back to the first entry of
-            // the new list.
-            int itemIndex = cboConversionTime.SelectedIndex;
+            // The new list keeps the step selected before; with none selected the box falls back
+            // to the first entry. Shown as an internal update, so nothing is written back.
             if (itemIndex < 0)
             {
                 itemIndex = 0;
             }
 
+            internalUpdate.SetState(true);
             cboConversionTime.Text = cboConversionTime.Items[itemIndex].ToString();
+            internalUpdate.SetState(false);
         }
 
         private void AddDictionayBitField(string name, System.Windows.Forms.Control control)

@@ -183,6 +183,14 @@ namespace TalsaTor
         }
 
         /// <summary>
+        /// Major and minor only, the parts comparisons use, e.g. "1.0".
+        /// </summary>
+        public override string ToString()
+        {
+            return Major + "." + Minor;
+        }
+
+        /// <summary>
         /// Hashes only major and minor, matching Equals.
         /// </summary>
         public override int GetHashCode()
