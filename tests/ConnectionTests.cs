@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MAX30134EVKitGui.SerialDevice;
 using SerialWrap;
@@ -34,10 +35,16 @@ namespace MAX30134EVKitGui.Tests
                 Assert.Equal(new[] { "Disconnect Error: The program is already disconnected.",
                     "Connect Error: The program is already connected. Disconnect before trying to connect again" }, boxes.Messages);
 
+                // The cable's connect runs on the WMI thread; close the form only once all of it
+                // (DeviceInit, then Device and the tab read) is done, or it goes on into the next test.
+                var state = (ConnectionState)typeof(Form1).GetField("connectState", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                bool settled = false;
+                state.ConnectStateChanged += (s, e) => settled = state.ConnectState == ConnectState.Device;
                 kit.Unplug();
                 Assert.True(shows("Disconnected"));
                 kit.Plug();
-                Assert.True(shows("Connected (COM7)"));
+                Assert.True(KitStandInFixture.PumpUntil(() => settled, 8000));
+                Assert.Equal("Connected (COM7)", status[2].Text);
                 form.Close();
             }
         }

@@ -69,8 +69,7 @@ namespace MAX30134EVKitGui.Tests
         {
             Write("S1_SELECT", 1, "S1_WE_AMP_EN", 1, "S1_FSR", 1, "SENS_PERIOD", 0, "TEMP_SELECT", 1, "TEMP_PERIOD", 0,
                 "SYS_SELECT", 1, "SYS_PERIOD", 0, "VDD_SYS_SEL", 1, "GND_SYS_SEL", 1, "SYS_PWR_GAIN", 2, "REF_VAL", 0,
-                "S1_HI_TRIP", 1, "TEMP_LO_TRIP", 1, "TEMP_LO_THRESH_MSB", 0x7F, "SYS_HI_TRIP", 1, "SYS_HI_THRESH_MSB", 0x03,
-                "SYS_LO_TRIP", 1, "SYS_LO_THRESH_LSB", 100);
+                "S1_HI_THRESH_MSB", 0x20, "TEMP_LO_THRESH_MSB", 0x7F, "SYS_HI_THRESH_MSB", 0x03, "SYS_LO_THRESH_LSB", 100);
             this.calibration.Sensor1AdcGain = 2;
             this.calibration.Sensor1AdcOffset = 1;
             this.calibration.SystemAdcOffset = 0.1;

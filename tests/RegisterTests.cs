@@ -49,6 +49,9 @@ namespace MAX30134EVKitGui.Tests
         public void RegistersTabShowsTheKitsValuesAndWritesAnEditedValue()
         {
             var view = new DividedRegisterView { RemoveMsbLsb = true };
+            // With its window made on this thread, the worker's display of Read all comes to this
+            // thread as in the program, not in the middle of the edit below.
+            view.CreateControl();
             view.Initialize(this.repo.MAX30134RegisterMap);
             new RegisterMapPresenter(this.connectState, new MAX30134Model(this.repo), view, this.formView);
             var grid = view.Controls.OfType<DataGridView>().Single();
@@ -137,13 +140,14 @@ namespace MAX30134EVKitGui.Tests
             Form answered = null;
             timer.Tick += (s, e) =>
             {
-                List<Form> modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                // The file dialog, not any other modal window (a message box) that may be open.
+                List<Form> modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Controls.OfType<Button>().Any(b => b.Text == "Save" || b.Text == "Open")).ToList();
                 if (answered != null)
                 {
                     timer.Dispose();
                     if (modal.Contains(answered))
                     {
-                        modal.ForEach(f => f.Close());
+                        answered.Close();
                     }
                 }
                 else if (modal.Count > 0)

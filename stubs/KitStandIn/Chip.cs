@@ -3,6 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using MAX30134EVKitGui.Model;
+using MAX30134EVKitGui.SerialDevice;
 
 namespace KitStandIn
 {
@@ -11,22 +13,14 @@ namespace KitStandIn
     /// in series with a charge-transfer resistance parallel to a double-layer capacitance, plus a
     /// resting current); channels 3 and 4 are open. Modes are those of the measurement start command:
     /// 0 Manual (one AC run: EIS, CV or SWV, then the end-of-measurement line), 1 Auto (DC currents,
-    /// temperature and system inputs at their periods until stopped), 2 Sensor Detect.
+    /// temperature and system inputs at their periods until stopped), 2 Sensor Detect. The chip's
+    /// value tables (periods, ranges, gains, ...) are the program's own (Model/MAX30134Value.cs,
+    /// Model/EisCalculator.cs), read over the registers.
     /// </summary>
     public sealed class Chip
     {
         private const int FifoDataCommand = 12, StatusDataCommand = 11, MeasurementCommand = 4;
         private const int LastWord = 1 << 20, Saturated = 1 << 21;
-
-        // Chip tables: reference voltages (V), sensor full-scale ranges (nA), EIS full-scale ranges (uA),
-        // conversion periods (ms) for the 35K and 40K clocks, system ADC gains (V/V).
-        private static readonly double[] Reference = { 1.536, 2.048, 3.072, 4.096 };
-        private static readonly double[] SensorRange = { 50, 100, 250, 500, 1000, 2000 };
-        private static readonly double[] EisRange = { 2, 4, 10, 20 };
-        private static readonly double[] Period35k = { 0.12, 0.237, 0.471, 0.94, 1.878, 3.753, 7.503, 15.003, 30.003, 60.003, 120.004, 240.006 };
-        private static readonly double[] Period40k = { 0.102, 0.202, 0.402, 0.802, 1.602, 3.202, 6.402, 12.802, 25.602, 51.202, 102.402, 204.802 };
-        private static readonly double[] SystemGain = { 2, 1, 0.5, 0.25 };
-        private static readonly double[] CalibrationResistor = { 0, 26390, 13190, 6597 };
 
         // The simulated cells on channels 1..4 (ohm, ohm, farad, nA); an open channel has none.
         private static readonly double[] SolutionResistance = { 2000, 3300, 0, 0 };
@@ -36,12 +30,18 @@ namespace KitStandIn
 
         private readonly Kit kit;
         private readonly Stopwatch clock = new Stopwatch();
+        private readonly FakeCachedProtocol registerView;
+        private readonly MAX30134Value values;
+        private readonly Dictionary<string, int> trips = new Dictionary<string, int>();
+        private readonly Dictionary<int, int> lastCode = new Dictionary<int, int>();
         private int mode;
         private double nextSensor, nextTemperature, nextSystem, nextStatus, manualDone;
 
         public Chip(Kit kit)
         {
             this.kit = kit;
+            this.registerView = new FakeCachedProtocol(kit.Map);
+            this.values = new MAX30134Value(new MAX30134Repo { MAX30134RegisterMap = kit.Map, MAX30134CachedProtocol = this.registerView });
         }
 
         public bool Measuring { get; private set; }
@@ -57,6 +57,17 @@ namespace KitStandIn
             kit.SetField("REF_EN", 1);
             // This part's calibration resistor is 1 % below nominal (0.25 % steps).
             kit.SetField("EIS_CAL_RES_VARIATION", -4);
+            // Alarm thresholds start at the ends of their range, so nothing trips until one is set;
+            // the system threshold at the 12-bit ADC's full scale.
+            for (int n = 1; n <= 4; n++)
+            {
+                kit.SetField("S" + n + "_HI_THRESH_MSB", 0xFF);
+                kit.SetField("S" + n + "_HI_THRESH_LSB", 0xFF);
+            }
+            kit.SetField("TEMP_HI_THRESH_MSB", 0x7F);
+            kit.SetField("TEMP_HI_THRESH_LSB", 0xFF);
+            kit.SetField("TEMP_LO_THRESH_MSB", 0x80);
+            kit.SetField("SYS_HI_THRESH_MSB", 0x10);
         }
 
         /// <summary>
@@ -75,9 +86,15 @@ namespace KitStandIn
             }
             mode = measurementMode;
             nextSensor = nextTemperature = nextSystem = nextStatus = 0;
+            trips.Clear();
+            lastCode.Clear();
+            foreach (string alarm in Alarms())
+            {
+                kit.SetField(alarm + "_ALARM", 0);
+            }
             // A manual run lasts its settling and sine-wave cycles (a CV/SWV sweep 10 ms a step), at most 2 s.
             manualDone = Math.Min(2000, kit.Field("AC_MODE") == 0
-                ? 1000 * (kit.Field("EIS_SETTLE") + (1 << kit.Field("EIS_NUM_SINEWAVES"))) / EisFrequency()
+                ? 1000 * (kit.Field("EIS_SETTLE") + Values.EisNumberOfSineWaves) / EisFrequency()
                 : 10 * SweepCodes().Count);
             clock.Restart();
             Measuring = true;
@@ -109,38 +126,45 @@ namespace KitStandIn
             }
             if (mode == 1)
             {
-                // The link carries at most about 100 conversions of each kind a second, and at most 20
-                // per call: the rest are lost, as from a full FIFO.
-                double sensorPeriod = Period(kit.Field("SENS_PERIOD"));
-                for (int i = 0; i < 20 && nextSensor <= now; i++, nextSensor += sensorPeriod)
+                // Conversions at the periods of the program's tables (seconds); after a stall at most
+                // 20 of each kind come at once: the rest are lost, as from a full FIFO.
+                for (int i = 0; i < 20 && nextSensor <= now; i++, nextSensor += 1000 * Values.SensorPeriod)
                 {
                     for (int n = 1; n <= 4; n++)
                     {
                         if (kit.Field("S" + n + "_SELECT") == 1)
                         {
-                            lines.Add(FifoLine(nextSensor, SensorWord(n)));
+                            int word = SensorWord(n);
+                            SensorAlarms(n, word & 0xFFFF);
+                            lines.Add(FifoLine(nextSensor, word));
                         }
                     }
                 }
                 nextSensor = Math.Max(nextSensor, now);
-                double temperaturePeriod = Period(kit.Field("TEMP_PERIOD"));
-                for (int i = 0; i < 20 && nextTemperature <= now; i++, nextTemperature += temperaturePeriod)
+                for (int i = 0; i < 20 && nextTemperature <= now; i++, nextTemperature += 1000 * Values.TemperaturePeriod)
                 {
                     if (kit.Field("TEMP_SELECT") == 1)
                     {
-                        lines.Add(FifoLine(nextTemperature, (12 << 16) | (TemperatureCode(nextTemperature) & 0xFFFF)));
+                        int code = TemperatureCode(nextTemperature);
+                        Alarm("TEMP_HI", code > (short)Threshold("TEMP_HI_THRESH"));
+                        Alarm("TEMP_LO", code < (short)Threshold("TEMP_LO_THRESH"));
+                        lines.Add(FifoLine(nextTemperature, (12 << 16) | (code & 0xFFFF)));
                     }
                 }
                 nextTemperature = Math.Max(nextTemperature, now);
-                double systemPeriod = Period(kit.Field("SYS_PERIOD"));
-                for (int i = 0; i < 20 && nextSystem <= now; i++, nextSystem += systemPeriod)
+                for (int i = 0; i < 20 && nextSystem <= now; i++, nextSystem += 1000 * Values.SystemPeriod)
                 {
                     if (kit.Field("SYS_SELECT") == 1)
                     {
+                        bool high = false, low = false;
                         foreach (int word in SystemWords(nextSystem))
                         {
+                            high |= (word & 0xFFF) > Threshold("SYS_HI_THRESH");
+                            low |= (word & 0xFFF) < Threshold("SYS_LO_THRESH");
                             lines.Add(FifoLine(nextSystem, word));
                         }
+                        Alarm("SYS_HI", high);
+                        Alarm("SYS_LO", low);
                     }
                 }
                 nextSystem = Math.Max(nextSystem, now);
@@ -183,7 +207,7 @@ namespace KitStandIn
         {
             var words = new List<int>();
             int acMode = kit.Field("AC_MODE");
-            double range = EisRange[kit.Field("EIS_ADC_FS_RANGE")];
+            double range = Values.EisFullScaleRangeMicroAmps;
             for (int n = 1; n <= 4; n++)
             {
                 if (kit.Field("S" + n + "_SELECT") != 1)
@@ -194,7 +218,7 @@ namespace KitStandIn
                 {
                     Admittance(n, out double g, out double b);
                     // EIS DC current (12 bits), real and imaginary codes: code = Y * 2^15 * kCic * A / FSR.
-                    double scale = Math.Pow(2, 15) * KCic(kit.Field("EIS_CLK_DIV")) * EisAmplitudeMilliVolts() * 1000 / range;
+                    double scale = Math.Pow(2, 15) * EisCalculator.KCic(kit.Field("EIS_CLK_DIV")) * Values.EisSineAmplitudeMilliVolts * 1000 / range;
                     words.Add(((0xF4 + n) << 12) | Clamp(SensorCurrent(n, now) / 1000 / range * 4096, 0, 4095));
                     words.Add(((3 + n) << 16) | (Clamp(g * scale, short.MinValue, short.MaxValue) & 0xFFFF));
                     words.Add(((7 + n) << 16) | (Clamp(b * scale, short.MinValue, short.MaxValue) & 0xFFFF));
@@ -230,7 +254,7 @@ namespace KitStandIn
             int calibration = kit.Field("EIS_CAL_RES");
             if (calibration != 0)
             {
-                re = 1 / (CalibrationResistor[calibration] * (1 + 0.0025 * kit.SignedField("EIS_CAL_RES_VARIATION")));
+                re = 1 / (Values.EisCalibrationResistor * (1 + 0.0025 * kit.SignedField("EIS_CAL_RES_VARIATION")));
                 im = 0;
             }
             else if (ChargeTransferResistance[n - 1] == 0)
@@ -263,23 +287,7 @@ namespace KitStandIn
 
         private double EisFrequency()
         {
-            int clkDiv = kit.Field("EIS_CLK_DIV");
-            double fine = Math.Pow(2, kit.SignedField("EIS_FINE_FREQ") / 16.0);
-            return clkDiv < 11 ? 160000 * Math.Pow(2, -clkDiv) * fine : 80 * Math.Pow(2, -(clkDiv - 11)) * fine;
-        }
-
-        /// <summary>
-        /// The CIC filter's gain at a clock divider.
-        /// </summary>
-        private static double KCic(int clkDiv)
-        {
-            double[] gains = { 0.7298, 0.7298, 0.7298, 0.7298, 0.8332, 0.8831, 0.896, 0.8992, 0.9, 0.9002, 0.9003 };
-            return clkDiv < gains.Length ? gains[clkDiv] : 1;
-        }
-
-        private double EisAmplitudeMilliVolts()
-        {
-            return (kit.Field("EIS_AMPLITUDE") + 1) * 2.5;
+            return EisCalculator.CodesToFrequency(kit.Field("EIS_CLK_DIV"), kit.Field("EIS_FINE_FREQ"));
         }
 
         /// <summary>
@@ -306,7 +314,7 @@ namespace KitStandIn
         private double ReferenceVolts()
         {
             // An external reference on the board gives 2.5 V.
-            return kit.Field("REF_MODE") == 1 ? 2.5 : Reference[kit.Field("REF_VAL")];
+            return kit.Field("REF_MODE") == 1 ? 2.5 : Values.ReferenceVoltage;
         }
 
         private double DacVolts(int dacIndex)
@@ -344,7 +352,9 @@ namespace KitStandIn
         /// </summary>
         private int SensorWord(int n)
         {
-            double code = SensorCurrent(n, nextSensor) / SensorRange[kit.Field("S" + n + "_FSR")] * 65536;
+            MAX30134Value v = Values;
+            double[] ranges = { v.Sensor1AdcFullScaleRangeNanoAmps, v.Sensor2AdcFullScaleRangeNanoAmps, v.Sensor3AdcFullScaleRangeNanoAmps, v.Sensor4AdcFullScaleRangeNanoAmps };
+            double code = SensorCurrent(n, nextSensor) / ranges[n - 1] * 65536;
             int word = ((n - 1) << 16) | Clamp(code, 0, 65535);
             return code < 0 || code > 65535 ? word | Saturated : word;
         }
@@ -364,7 +374,7 @@ namespace KitStandIn
         {
             var words = new List<int>();
             double vref = ReferenceVolts();
-            double sensorGain = SystemGain[kit.Field("SYS_SENSV_GAIN")];
+            double sensorGain = Values.SensorInputVoltageGain;
             string[] pins = { "WO", "WE", "RE", "CE" };
             for (int n = 1; n <= 4; n++)
             {
@@ -379,7 +389,7 @@ namespace KitStandIn
                     }
                 }
             }
-            double powerGain = SystemGain[kit.Field("SYS_PWR_GAIN")];
+            double powerGain = Values.SystemPowerGain;
             if (kit.Field("VDD_SYS_SEL") == 1)
             {
                 words.Add(SystemWord(0xE0, 1.8 * powerGain / vref));
@@ -392,7 +402,7 @@ namespace KitStandIn
             {
                 if (kit.Field("AIN" + a + "_SYS_SEL") == 1)
                 {
-                    words.Add(SystemWord(0xF0 + a - 1, 0.2 * a * SystemGain[kit.Field("SYS_AIN_GAIN")] / vref));
+                    words.Add(SystemWord(0xF0 + a - 1, 0.2 * a * Values.SystemAinGain / vref));
                 }
             }
             return words;
@@ -404,38 +414,58 @@ namespace KitStandIn
         }
 
         /// <summary>
-        /// A status line of the status registers, after setting their alarm and detect bits.
+        /// The alarms a sensor conversion updates. Compare mode 0 (Absolute) checks the code, 1
+        /// (Differential) the change since the channel's last conversion: a rise beyond the high
+        /// threshold, a fall beyond the low one.
+        /// </summary>
+        private void SensorAlarms(int n, int code)
+        {
+            string s = "S" + n;
+            int last;
+            int change = lastCode.TryGetValue(n, out last) ? code - last : 0;
+            lastCode[n] = code;
+            Alarm(s + "_HI", (kit.Field(s + "_HI_MODE") == 1 ? change : code) > Threshold(s + "_HI_THRESH"));
+            Alarm(s + "_LO", kit.Field(s + "_LO_MODE") == 1 ? -change > Threshold(s + "_LO_THRESH") : code < Threshold(s + "_LO_THRESH"));
+        }
+
+        /// <summary>
+        /// Sets an alarm's status bit after a conversion: it trips once _TRIP_CNT + 1 conversions
+        /// were beyond its threshold, in a row with trip type 0 (Consecutive), in all since the
+        /// start with 1 (Non-Consecutive), and clears at a conversion within the threshold.
+        /// </summary>
+        private void Alarm(string alarm, bool beyond)
+        {
+            int count;
+            trips.TryGetValue(alarm, out count);
+            count = beyond ? count + 1 : kit.Field(alarm + "_TRIP") == 1 ? count : 0;
+            trips[alarm] = count;
+            kit.SetField(alarm + "_ALARM", beyond && count > kit.Field(alarm + "_TRIP_CNT") ? 1 : 0);
+        }
+
+        private static IEnumerable<string> Alarms()
+        {
+            foreach (string source in new[] { "S1", "S2", "S3", "S4", "TEMP", "SYS" })
+            {
+                yield return source + "_HI";
+                yield return source + "_LO";
+            }
+        }
+
+        /// <summary>
+        /// A status line of the status registers, after setting their detect bits.
         /// </summary>
         private string StatusLine(double ms)
         {
             for (int n = 1; n <= 4; n++)
             {
-                string s = "S" + n;
-                int code = SensorWord(n) & 0xFFFF;
-                bool measured = kit.Field(s + "_SELECT") == 1;
-                kit.SetField(s + "_HI_ALARM", measured && kit.Field(s + "_HI_TRIP") == 1 && code > Threshold(s + "_HI_THRESH") ? 1 : 0);
-                kit.SetField(s + "_LO_ALARM", measured && kit.Field(s + "_LO_TRIP") == 1 && code < Threshold(s + "_LO_THRESH") ? 1 : 0);
-                kit.SetField(s + "_DETECT", kit.Field(s + "_DETECTOR_EN") == 1 && ChargeTransferResistance[n - 1] != 0 ? 1 : 0);
+                kit.SetField("S" + n + "_DETECT", kit.Field("S" + n + "_DETECTOR_EN") == 1 && ChargeTransferResistance[n - 1] != 0 ? 1 : 0);
             }
-            bool temperature = kit.Field("TEMP_SELECT") == 1;
-            int temperatureCode = TemperatureCode(ms);
-            kit.SetField("TEMP_HI_ALARM", temperature && kit.Field("TEMP_HI_TRIP") == 1 && temperatureCode > (short)Threshold("TEMP_HI_THRESH") ? 1 : 0);
-            kit.SetField("TEMP_LO_ALARM", temperature && kit.Field("TEMP_LO_TRIP") == 1 && temperatureCode < (short)Threshold("TEMP_LO_THRESH") ? 1 : 0);
-            var system = kit.Field("SYS_SELECT") == 1 ? SystemWords(ms) : new int[0];
-            bool high = false, low = false;
-            foreach (int word in system)
-            {
-                high |= kit.Field("SYS_HI_TRIP") == 1 && (word & 0xFFF) > Threshold("SYS_HI_THRESH");
-                low |= kit.Field("SYS_LO_TRIP") == 1 && (word & 0xFFF) < Threshold("SYS_LO_THRESH");
-            }
-            kit.SetField("SYS_HI_ALARM", high ? 1 : 0);
-            kit.SetField("SYS_LO_ALARM", low ? 1 : 0);
-            var values = new List<string>();
+            var status = new List<string>();
             for (int address = 0; address < 5; address++)
             {
-                values.Add(kit.Registers[address].ToString("X2"));
+                status.Add(kit.Registers[address].ToString("X2"));
             }
-            return StatusDataCommand + "," + (int)ms + "," + string.Join(",", values);
+            return StatusDataCommand + "," + (int)ms + "," + string.Join(",", status);
         }
 
         private int Threshold(string name)
@@ -443,10 +473,19 @@ namespace KitStandIn
             return (kit.Field(name + "_MSB") << 8) | kit.Field(name + "_LSB");
         }
 
-        private double Period(int code)
+        /// <summary>
+        /// The program's value tables over the registers as they are now.
+        /// </summary>
+        private MAX30134Value Values
         {
-            double[] periods = kit.Field("CLK_SEL") != 0 ? Period40k : Period35k;
-            return Math.Max(10, periods[Math.Min(code, periods.Length - 1)]);
+            get
+            {
+                for (int address = 0; address < kit.Registers.Length; address++)
+                {
+                    registerView.RegisterWrite(address, kit.Registers[address]);
+                }
+                return values;
+            }
         }
 
         private static string FifoLine(double ms, int word)

@@ -27,7 +27,7 @@ namespace MAX30134EVKitGui.Model
         double SystemPowerGain { get; }
 
         /// <summary>
-        /// Periods are in milliseconds and depend on the clock selection.
+        /// Periods are in seconds and depend on the clock selection.
         /// </summary>
         double SensorPeriod { get; }
         double SystemPeriod { get; }

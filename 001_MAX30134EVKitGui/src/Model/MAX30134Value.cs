@@ -32,7 +32,7 @@ namespace MAX30134EVKitGui.Model
         private readonly double[] conversionPeriod35kClock = {
             0.12, 0.237, 0.471, 0.94, 1.878, 3.753, 7.503, 15.003, 30.003, 60.003,
             120.004, 240.006
-        };  // ms
+        };  // s
 
         /// <summary>
         /// Conversion time for 40K clock
@@ -40,7 +40,7 @@ namespace MAX30134EVKitGui.Model
         private readonly double[] conversionPeriod40kClock = {
             0.102, 0.202, 0.402, 0.802, 1.602, 3.202, 6.402, 12.802, 25.602, 51.202,
             102.402, 204.802
-        };  // ms
+        };  // s
 
         // V/V
         private readonly double[] systemAinGain = { 2, 1, 0.5, 0.25 };
@@ -284,7 +284,7 @@ namespace MAX30134EVKitGui.Model
         /// <summary>
         /// Any nonzero CLK_SEL value selects the 40K table and only 0 selects the 35K table. Both
         /// tables have 12 entries, so period fields 0 to 11 are valid. For example, index 3 gives
-        /// 0.94 ms at 35K and 0.802 ms at 40K.
+        /// 0.94 s at 35K and 0.802 s at 40K.
         /// </summary>
         private double[] GetPeriods()
         {

@@ -142,6 +142,9 @@ namespace MAX30134EVKitGui.Presenter
         private void OnCalibrationViewAddFrequencyClick(object sender, EventArgs<double> e)
         {
             var values = EisCalculator.FrequencyToValues(e.Value);
+            // A failed or canceled import leaves the model without columns.
+            if (calSweepModel.Fields.Count == 0)
+                CalibrationHeaderDefaults();
             if (calSweepModel.GetCalibrationValue((byte)values.Item1, (sbyte)values.Item2) == null)
             {
                 calSweepModel.AddFrequency((byte)values.Item1, (sbyte)values.Item2);
@@ -696,12 +699,13 @@ namespace MAX30134EVKitGui.Presenter
                         }
                         else if (field.Name == "FAST_TRIM_ADJ")
                         {
-                            fastTrim = value;
+                            // Trims are shown 0 to 255, as a run shows them.
+                            fastTrim = (byte)value;
                             loadedWithEmpty |= calSweepModel.Empties.ElementAt(i)[j];
                         }
                         else if (field.Name == "SLOW_TRIM_ADJ")
                         {
-                            slowTrim = value;
+                            slowTrim = (byte)value;
                             loadedWithEmpty |= calSweepModel.Empties.ElementAt(i)[j];
                         }
                         else if (field.Name == "EIS_PHASE_ADVANCE")

@@ -730,6 +730,7 @@ namespace MAX30134EVKitGui.Presenter
                     cvSwvView.DisplayBitField(field, regVal);
                 }
             }
+            UpdateEisDacSelect();
         }
 
         void ReadAndDisplayConversion()

@@ -164,7 +164,10 @@ namespace MAX30134EVKitGui.View
                 c.Items.AddRange(items);
                 if (index >= 0)
                 {
+                    // Shown as an internal update, so the step is not written back.
+                    this.internalUpdate.SetState(true);
                     c.Text = c.Items[index].ToString();
+                    this.internalUpdate.SetState(false);
                 }
             });
         }

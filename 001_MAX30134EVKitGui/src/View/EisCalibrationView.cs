@@ -87,6 +87,9 @@ namespace MAX30134EVKitGui.View
         {
             dataGridView1.InvokeIfRequired(d => 
             {
+                // Mono gives a new column no cell in the new-row placeholder, which then throws
+                // when the grid sizes or paints it; the placeholder is made again afterwards.
+                d.AllowUserToAddRows = false;
                 for (int i = 0; i < headers.Count; i++)
                 {
                     DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
@@ -94,6 +97,7 @@ namespace MAX30134EVKitGui.View
                     column.HeaderText = headers[i];
                     d.Columns.Add(column);
                 }
+                d.AllowUserToAddRows = true;
             });
         }
 
