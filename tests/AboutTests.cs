@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static MAX30134EVKitGui.Tests.Gui;
 
 namespace MAX30134EVKitGui.Tests
 {
@@ -11,12 +12,10 @@ namespace MAX30134EVKitGui.Tests
         {
             using (var kit = new KitStandInFixture())
             using (var boxes = new MessageBoxCatcher())
-            using (var form = new Form1())
+            using (var form = Open())
             {
-                form.Show();
-                var help = form.Controls.OfType<MenuStrip>().Single().Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "Help");
                 var splashesBefore = Application.OpenForms.OfType<SplashScreen>().ToList();
-                help.DropDownItems["aboutToolStripMenuItem"].PerformClick();
+                Menu(form, "aboutToolStripMenuItem").PerformClick();
 
                 var about = Application.OpenForms.OfType<SplashScreen>().Except(splashesBefore).Single();
                 Assert.Equal("Version  " + form.Version, about.welrevexSplashScreen1.VersionString);

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MAX30134EVKitGui.Model;
 using MAX30134EVKitGui.View;
 using Xunit;
+using static MAX30134EVKitGui.Tests.Gui;
 
 namespace MAX30134EVKitGui.Tests
 {
@@ -30,8 +30,8 @@ namespace MAX30134EVKitGui.Tests
             using (var boxes = new MessageBoxCatcher())
             using (var form = Open(out var view, out var grid))
             {
-                var run = (Button)Find(view, "btnRunCalibration");
-                var progress = (ProgressBar)Find(view, "welrevexHProgressBar1");
+                var run = Find<Button>(view, "btnRunCalibration");
+                var progress = Find<ProgressBar>(view, "welrevexHProgressBar1");
                 var before = Restored.Select(a => kit.Kit.Registers[a]).ToArray();
                 Add(view, "1000");
                 Add(view, "10000");
@@ -86,8 +86,8 @@ namespace MAX30134EVKitGui.Tests
                 Assert.Equal("EIS_AMPLITUDE (mVpp)", grid.Columns[8].HeaderText);
 
                 AnswerFileDialog(export);
-                ((Button)Find(view, "btnExport")).PerformClick();
-                ((Button)Find(view, "btnRemoveAll")).PerformClick();
+                Find<Button>(view, "btnExport").PerformClick();
+                Find<Button>(view, "btnRemoveAll").PerformClick();
                 Assert.Empty(Rows(grid, 1));
                 Import(view, export);
                 Assert.Equal(expected, Rows(grid, 9));
@@ -114,73 +114,34 @@ namespace MAX30134EVKitGui.Tests
         }
 
         /// <summary>
-        /// Starts the program, which connects to the kit, and shows the Calibration/Sweep tab once
-        /// the device is set up.
+        /// Starts the program, which connects to the kit, and shows the Calibration/Sweep tab.
         /// </summary>
         private static Form1 Open(out EisCalibrationView view, out DataGridView grid)
         {
-            var form = new Form1();
-            form.Show();
-            var state = (ConnectionState)typeof(Form1).GetField("connectState", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            Assert.True(KitStandInFixture.PumpUntil(() => state.ConnectState == ConnectState.Device, 8000), state.ConnectState + " " + form.Controls.OfType<StatusStrip>().Single().Items[2].Text);
-            ((TabControl)Find(form, "welrevexTabControl1")).SelectedTab = (TabPage)Find(form, "tpACCalibration");
-            view = (EisCalibrationView)Find(form, "eisCalibrationView1");
-            grid = (DataGridView)Find(view, "dataGridView1");
+            var form = Start();
+            Select(form, "tpACCalibration");
+            view = Find<EisCalibrationView>(form, "eisCalibrationView1");
+            grid = Find<DataGridView>(view, "dataGridView1");
             return form;
         }
 
         private static void Add(EisCalibrationView view, string hz)
         {
-            Find(view, "txtFrequency").Text = hz;
-            ((Button)Find(view, "btnAddFrequency")).PerformClick();
-            KitStandInFixture.PumpUntil(() => false, 100);
+            Find<TextBox>(view, "txtFrequency").Text = hz;
+            Find<Button>(view, "btnAddFrequency").PerformClick();
+            Pump(100);
         }
 
         private static void Import(EisCalibrationView view, string path)
         {
             AnswerFileDialog(path);
-            ((Button)Find(view, "btnImport")).PerformClick();
-            KitStandInFixture.PumpUntil(() => false, 200);
+            Find<Button>(view, "btnImport").PerformClick();
+            Pump(200);
         }
 
         /// <summary>
         /// The first cells of each row, as the grid shows them, separated by spaces.
         /// </summary>
-        private static List<string> Rows(DataGridView grid, int cells)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Take(cells).Select(c => c.Value))).ToList();
-        }
-
-        /// <summary>
-        /// Types the path into the next file dialog and presses its Save or Open button; cancels
-        /// the dialog, rather than hang, if it is still open on the next tick.
-        /// </summary>
-        private static void AnswerFileDialog(string path)
-        {
-            var timer = new Timer { Interval = 50 };
-            Form answered = null;
-            timer.Tick += (s, e) =>
-            {
-                List<Form> modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList();
-                if (answered != null)
-                {
-                    timer.Dispose();
-                    if (modal.Contains(answered))
-                    {
-                        answered.Close();
-                    }
-                }
-                else if (modal.Count > 0)
-                {
-                    answered = modal[0];
-                    answered.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
-                    answered.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-                }
-            };
-            timer.Start();
-        }
-
-        private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
+        private static List<string> Rows(DataGridView grid, int cells) => Gui.Rows(grid).Select(r => string.Join(" ", r.Take(cells))).ToList();
     }
 }

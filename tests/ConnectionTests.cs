@@ -1,11 +1,11 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MAX30134EVKitGui.SerialDevice;
 using SerialWrap;
 using Xunit;
+using static MAX30134EVKitGui.Tests.Gui;
 
 namespace MAX30134EVKitGui.Tests
 {
@@ -16,34 +16,27 @@ namespace MAX30134EVKitGui.Tests
         {
             using (var kit = new KitStandInFixture())
             using (var boxes = new MessageBoxCatcher())
-            using (var form = new Form1())
+            using (var form = Open())
             {
-                form.Show();
                 var status = form.Controls.OfType<StatusStrip>().Single().Items;
-                var device = form.Controls.OfType<MenuStrip>().Single().Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "Device").DropDownItems;
                 Func<string, bool> shows = text => KitStandInFixture.PumpUntil(() => status[2].Text == text, 8000);
 
                 Assert.True(shows("Connected (COM7)"));
                 Assert.Equal("FW: 1.0.0, " + form.Version, status[1].Text);
 
-                device["disconnectToolStripMenuItem"].PerformClick();
+                Menu(form, "disconnectToolStripMenuItem").PerformClick();
                 Assert.True(shows("Disconnected"));
-                device["disconnectToolStripMenuItem"].PerformClick();
-                device["connectToolStripMenuItem"].PerformClick();
+                Menu(form, "disconnectToolStripMenuItem").PerformClick();
+                Menu(form, "connectToolStripMenuItem").PerformClick();
                 Assert.True(shows("Connected (COM7)"));
-                device["connectToolStripMenuItem"].PerformClick();
+                Menu(form, "connectToolStripMenuItem").PerformClick();
                 Assert.Equal(new[] { "Disconnect Error: The program is already disconnected.",
                     "Connect Error: The program is already connected. Disconnect before trying to connect again" }, boxes.Messages);
 
-                // The cable's connect runs on the WMI thread; close the form only once all of it
-                // (DeviceInit, then Device and the tab read) is done, or it goes on into the next test.
-                var state = (ConnectionState)typeof(Form1).GetField("connectState", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                bool settled = false;
-                state.ConnectStateChanged += (s, e) => settled = state.ConnectState == ConnectState.Device;
+                // The cable's connect runs on the WMI thread; Plug waits for all of it.
                 kit.Unplug();
                 Assert.True(shows("Disconnected"));
-                kit.Plug();
-                Assert.True(KitStandInFixture.PumpUntil(() => settled, 8000));
+                Plug(kit, form);
                 Assert.Equal("Connected (COM7)", status[2].Text);
                 form.Close();
             }
@@ -59,9 +52,8 @@ namespace MAX30134EVKitGui.Tests
             {
                 kit.Kit.SensorMissing = sensorMissing;
                 kit.Kit.FirmwareVersion = firmware;
-                using (var form = new Form1())
+                using (var form = Open())
                 {
-                    form.Show();
                     var status = form.Controls.OfType<StatusStrip>().Single().Items;
                     Assert.True(KitStandInFixture.PumpUntil(() => boxes.Messages.Count > 0 && status[2].Text == connection));
                     Assert.Equal(new[] { message }, boxes.Messages);

@@ -1,10 +1,9 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MAX30134EVKitGui.Model;
 using MAX30134EVKitGui.View;
 using Xunit;
+using static MAX30134EVKitGui.Tests.Gui;
 
 namespace MAX30134EVKitGui.Tests
 {
@@ -23,31 +22,32 @@ namespace MAX30134EVKitGui.Tests
                 // Not written by DeviceInit: the fine code 13 (-3) and phase advance 200 (-56) stay.
                 kit.Kit.SetField("EIS_FINE_FREQ", 13);
                 kit.Kit.SetField("EIS_PHASE_ADVANCE", 200);
-                using (var form = Open(out var view))
+                using (var form = Start())
                 {
+                    var view = Find<EisView>(form, "eisView1");
                     // The read at connect; DeviceInit set EIS_CLK_DIV 5 and EIS_DAC_SEL 1.
-                    Assert.Equal("13", Find(view, "lblFineFreqCode").Text);
-                    Assert.Equal("-56", Find(view, "lblPhaseAdvance").Text);
-                    Assert.Equal(EisCalculator.CodesToFrequency(5, -3).ToString("F3"), Find(view, "txtFrequency").Text);
-                    Assert.Equal("DAC B Enable", Find(view, "chkDacEnable").Text);
+                    Assert.Equal("13", Find<Control>(view, "lblFineFreqCode").Text);
+                    Assert.Equal("-56", Find<Control>(view, "lblPhaseAdvance").Text);
+                    Assert.Equal(EisCalculator.CodesToFrequency(5, -3).ToString("F3"), Find<Control>(view, "txtFrequency").Text);
+                    Assert.Equal("DAC B Enable", Find<Control>(view, "chkDacEnable").Text);
 
                     // Selecting the tab reads it again.
                     kit.Kit.SetField("EIS_SETTLE", 7);
-                    ((TabControl)Find(form, "welrevexTabControl1")).SelectedTab = (TabPage)Find(form, "tpEis");
-                    Assert.Equal(7, ((ComboBox)Find(view, "cboSettle")).SelectedIndex);
+                    Select(form, "tpEis");
+                    Assert.Equal(7, Find<ComboBox>(view, "cboSettle").SelectedIndex);
 
                     Enter(view, "1000");
                     Assert.Equal(7, kit.Kit.Field("EIS_CLK_DIV"));
                     Assert.Equal(11, kit.Kit.Field("EIS_FINE_FREQ"));
-                    Assert.Equal(EisCalculator.CodesToFrequency(7, -5).ToString("F3"), Find(view, "txtFrequency").Text);
+                    Assert.Equal(EisCalculator.CodesToFrequency(7, -5).ToString("F3"), Find<Control>(view, "txtFrequency").Text);
 
                     Enter(view, "1 kHz");
                     Assert.Equal(new[] { "EIS Frequency: Input is not a valid decimal number. Please only use digits between 0-9 and the decimal point" }, boxes.Messages);
                     Assert.Equal(7, kit.Kit.Field("EIS_CLK_DIV"));
 
-                    ((ComboBox)Find(view, "cboDacSelect")).SelectedIndex = 3;
+                    Find<ComboBox>(view, "cboDacSelect").SelectedIndex = 3;
                     Assert.Equal(3, kit.Kit.Field("EIS_DAC_SEL"));
-                    Assert.Equal("DAC D Enable", Find(view, "chkDacEnable").Text);
+                    Assert.Equal("DAC D Enable", Find<Control>(view, "chkDacEnable").Text);
                     form.Close();
                 }
             }
@@ -57,14 +57,16 @@ namespace MAX30134EVKitGui.Tests
         public void RunCalibrationShowsTheTrimsTheKitSet()
         {
             using (var kit = new KitStandInFixture())
-            using (var form = Open(out var view))
+            using (new MessageBoxCatcher())
+            using (var form = Start())
             {
-                ((TabControl)Find(form, "welrevexTabControl1")).SelectedTab = (TabPage)Find(form, "tpEis");
-                ((Button)Find(view, "btnRunCalibration")).PerformClick();
+                var view = Find<EisView>(form, "eisView1");
+                Select(form, "tpEis");
+                Find<Button>(view, "btnRunCalibration").PerformClick();
 
                 Assert.NotEqual(0, kit.Kit.Field("FAST_TRIM_ADJ"));
-                Assert.Equal(kit.Kit.Field("FAST_TRIM_ADJ").ToString(), Find(view, "lblFastTrim").Text);
-                Assert.Equal(kit.Kit.Field("SLOW_TRIM_ADJ").ToString(), Find(view, "lblSlowTrim").Text);
+                Assert.Equal(kit.Kit.Field("FAST_TRIM_ADJ").ToString(), Find<Control>(view, "lblFastTrim").Text);
+                Assert.Equal(kit.Kit.Field("SLOW_TRIM_ADJ").ToString(), Find<Control>(view, "lblSlowTrim").Text);
                 form.Close();
             }
         }
@@ -89,29 +91,8 @@ namespace MAX30134EVKitGui.Tests
         }
 
         /// <summary>
-        /// Starts the program, which connects to the kit, and waits for the read at connect.
-        /// </summary>
-        private static Form1 Open(out EisView view)
-        {
-            var form = new Form1();
-            form.Show();
-            var status = form.Controls.OfType<StatusStrip>().Single().Items;
-            view = (EisView)Find(form, "eisView1");
-            var dacEnable = Find(view, "chkDacEnable");
-            Assert.True(KitStandInFixture.PumpUntil(() => status[2].Text == "Connected (COM7)" && dacEnable.Text != "DAC n Enable", 8000));
-            return form;
-        }
-
-        /// <summary>
         /// Types the text in the frequency box and presses Enter.
         /// </summary>
-        private static void Enter(EisView view, string text)
-        {
-            var box = Find(view, "txtFrequency");
-            box.Text = text;
-            typeof(EisView).GetMethod("OnFrequencyKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { box, new KeyEventArgs(Keys.Return) });
-        }
-
-        private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
+        private static void Enter(EisView view, string text) => Gui.Enter(view, "txtFrequency", "OnFrequencyKeyDown", text);
     }
 }

@@ -1,10 +1,10 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MAX30134EVKitGui.Model;
 using MAX30134EVKitGui.View;
 using WelrevexStyle;
 using Xunit;
+using static MAX30134EVKitGui.Tests.Gui;
 
 namespace MAX30134EVKitGui.Tests
 {
@@ -19,7 +19,7 @@ namespace MAX30134EVKitGui.Tests
         {
             using (var kit = new KitStandInFixture())
             using (var boxes = new MessageBoxCatcher())
-            using (var form = Open())
+            using (var form = Start())
             {
                 var view = Find<SensorAdcView>(form, "sensorAdcView1");
                 // The read at connect: DeviceInit's DAC C code, FSR 100 nA and conversion time 3 (35K clock).
@@ -43,14 +43,14 @@ namespace MAX30134EVKitGui.Tests
                 Assert.Equal("43981", Find<TextBox>(view, "txtLowThresholdCode").Text);
 
                 Enter(view, "txtDacAValue", "OnDacValueKeyDown", "0.5");
-                Assert.Equal(1333, DacCode(kit, 0x65));
+                Assert.Equal(1333, kit.DacCode('A'));
                 Assert.Equal("1333", Find<Label>(view, "lblDacACode").Text);
                 Assert.Equal("0.500", Find<TextBox>(view, "txtDacAValue").Text);
 
                 // A voltage beyond VREF is refused and the box shows the kit's voltage again.
                 Enter(view, "txtDacAValue", "OnDacValueKeyDown", "1.6");
                 Assert.Contains("DAC voltage must be between 0V and VREF", Assert.Single(boxes.Messages));
-                Assert.Equal(1333, DacCode(kit, 0x65));
+                Assert.Equal(1333, kit.DacCode('A'));
                 Assert.Equal("0.500", Find<TextBox>(view, "txtDacAValue").Text);
                 form.Close();
             }
@@ -69,7 +69,7 @@ namespace MAX30134EVKitGui.Tests
                 calibration.DacCOffset = -0.01;
                 using (var kit = new KitStandInFixture())
                 using (new MessageBoxCatcher())
-                using (var form = Open())
+                using (var form = Start())
                 {
                     var view = Find<SensorAdcView>(form, "sensorAdcView1");
                     // code = round(gain * (V + offset) / LSB), clamped to 0..4095; shown back through the inverse.
@@ -77,7 +77,7 @@ namespace MAX30134EVKitGui.Tests
                     Enter(view, "txtDacAValue", "OnDacValueKeyDown", "1");
                     Enter(view, "txtDacBValue", "OnDacValueKeyDown", "1.5");
                     Enter(view, "txtDacCValue", "OnDacValueKeyDown", "0.005");
-                    Assert.Equal(new[] { 2747, 4095, 0 }, new[] { DacCode(kit, 0x65), DacCode(kit, 0x67), DacCode(kit, 0x69) });
+                    Assert.Equal(new[] { 2747, 4095, 0 }, new[] { kit.DacCode('A'), kit.DacCode('B'), kit.DacCode('C') });
                     Assert.Equal(new[] { "1.000", "1.396", "0.010" }, new[] { "txtDacAValue", "txtDacBValue", "txtDacCValue" }.Select(n => Find<TextBox>(view, n).Text));
                     form.Close();
                 }
@@ -96,7 +96,7 @@ namespace MAX30134EVKitGui.Tests
         {
             using (var kit = new KitStandInFixture())
             using (var boxes = new MessageBoxCatcher())
-            using (var form = Open())
+            using (var form = Start())
             {
                 var view = Find<CVSwvView>(form, "cvSwvView1");
                 kit.Kit.SetField("EIS_DAC_INC", 5);
@@ -133,7 +133,7 @@ namespace MAX30134EVKitGui.Tests
                 kit.Kit.Registers[0x84] = 0xF8;
                 kit.Kit.Registers[0x85] = 0x62;
                 using (new MessageBoxCatcher())
-                using (var form = Open())
+                using (var form = Start())
                 {
                     var view = Find<SystemView>(form, "systemView1");
                     Assert.Equal("-1950", Find<TextBox>(view, "txtLowThreshholdCode").Text);
@@ -160,7 +160,7 @@ namespace MAX30134EVKitGui.Tests
         {
             using (var kit = new KitStandInFixture())
             using (new MessageBoxCatcher())
-            using (var form = Open())
+            using (var form = Start())
             {
                 var view = Find<ConversionView>(form, "conversionView1");
                 Assert.Equal(2, Find<WelrevexNumericUpDown>(view, "nudFifoInterruptLevel").Value);
@@ -188,32 +188,5 @@ namespace MAX30134EVKitGui.Tests
                 form.Close();
             }
         }
-
-        /// <summary>
-        /// Starts the program, which connects to the kit, and waits until the read at connect is done.
-        /// </summary>
-        private static Form1 Open()
-        {
-            var form = new Form1();
-            form.Show();
-            Assert.True(KitStandInFixture.PumpUntil(() => form.Connected, 8000));
-            return form;
-        }
-
-        private static int DacCode(KitStandInFixture kit, int msbAddress) => kit.Kit.Registers[msbAddress] << 4 | kit.Kit.Registers[msbAddress + 1] >> 4;
-
-        private static void Select(Form1 form, string tab) => Find<TabControl>(form, "welrevexTabControl1").SelectedTab = Find<TabPage>(form, tab);
-
-        /// <summary>
-        /// Types the text in the box and presses Enter.
-        /// </summary>
-        private static void Enter(Control view, string box, string keyDownHandler, string text)
-        {
-            var txt = Find<TextBox>(view, box);
-            txt.Text = text;
-            view.GetType().GetMethod(keyDownHandler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { txt, new KeyEventArgs(Keys.Return) });
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
     }
 }
