@@ -19,7 +19,7 @@ namespace KitStandIn
     /// </summary>
     public sealed class Chip
     {
-        private const int FifoDataCommand = 12, StatusDataCommand = 11, MeasurementCommand = 4;
+        private const int FifoDataCommand = (int)Command.FifoData, StatusDataCommand = (int)Command.StatusData, MeasurementCommand = (int)Command.Measurement;
         private const int LastWord = 1 << 20, Saturated = 1 << 21;
 
         // The simulated cells on channels 1..4 (ohm, ohm, farad, nA); an open channel has none.
@@ -80,7 +80,7 @@ namespace KitStandIn
             {
                 anySensor |= kit.Field("S" + n + "_SELECT") == 1;
             }
-            if (!anySensor && measurementMode != 2)
+            if (!anySensor && measurementMode != (int)MeasurementMode.SensorDetect)
             {
                 return false;
             }
@@ -113,7 +113,7 @@ namespace KitStandIn
         {
             var lines = new List<string>();
             double now = clock.Elapsed.TotalMilliseconds;
-            if (mode == 0)
+            if (mode == (int)MeasurementMode.Manual)
             {
                 if (now >= manualDone)
                 {
@@ -124,7 +124,7 @@ namespace KitStandIn
                 }
                 return lines;
             }
-            if (mode == 1)
+            if (mode == (int)MeasurementMode.Auto)
             {
                 // Conversions at the periods of the program's tables (seconds); after a stall at most
                 // 20 of each kind come at once: the rest are lost, as from a full FIFO.

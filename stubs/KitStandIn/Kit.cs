@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
+using MAX30134EVKitGui.SerialDevice;
 using Welrevex.SensorCommon.Registers;
 
 namespace KitStandIn
@@ -17,10 +18,13 @@ namespace KitStandIn
     public sealed class Kit : IDisposable
     {
         // Command codes of the protocol (SerialDevice/Command.cs).
-        private const int Connect = 0, RegisterRead = 1, RegisterWrite = 2, SDLogging = 3, Measurement = 4, Gpio = 5, EisCal = 6;
+        private const int Connect = (int)Command.Connect, RegisterRead = (int)Command.RegisterRead, RegisterWrite = (int)Command.RegisterWrite,
+            SDLogging = (int)Command.SDLogging, Measurement = (int)Command.Measurement, Gpio = (int)Command.Gpio, EisCal = (int)Command.EisCal;
 
         // Status codes of the protocol (SerialDevice/ErrorMessage.cs).
-        private const int NoError = 0, InvalidParameter = -1, NoSDCard = -3, AlreadyStarted = -5, RegWrite = -8, NoSensor = -9;
+        private const int NoError = (int)ErrorMessage.NoError, InvalidParameter = (int)ErrorMessage.InvalidParameter,
+            NoSDCard = (int)ErrorMessage.NoSDCard, AlreadyStarted = (int)ErrorMessage.AlreadyStarted,
+            RegWrite = (int)ErrorMessage.RegWrite, NoSensor = (int)ErrorMessage.NoSensor;
 
         private readonly Dictionary<int, Register> registersByAddress = new Dictionary<int, Register>();
         private Pty pty;
