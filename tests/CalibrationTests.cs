@@ -92,6 +92,13 @@ namespace MAX30134EVKitGui.Tests
                 Import(view, export);
                 Assert.Equal(expected, Rows(grid, 9));
 
+                // Clear Calibration > All empties the trims, phase and magnitude factor in the export too.
+                Find<Button>(view, "btnClearAll").PerformClick();
+                string cleared = Path.Combine(kit.Directory, "cleared.csv");
+                AnswerFileDialog(cleared);
+                Find<Button>(view, "btnExport").PerformClick();
+                Assert.Equal(new[] { "7, -5, , , , , 3", "4, 0, , , , , 5" }, File.ReadAllLines(cleared).Skip(1));
+
                 var cases = new Dictionary<string, string>
                 {
                     { "EIS_CLK_DIV, EIS_FINE_FREQ, MAGNITUDE_CF, EIS_BOGUS\n7, -5, 1, 0", "Sweep File Import: Error unable to import sweep file. Bit Field name EIS_BOGUS cannot be found in the register map." },

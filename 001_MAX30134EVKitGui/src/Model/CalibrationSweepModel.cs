@@ -198,9 +198,7 @@ namespace MAX30134EVKitGui.Model
         }
 
         /// <summary>
-        /// This leaves the magnitude correction cell marked filled, unlike ClearCalibration.
-        /// IsCalibrationEmpty still reports the row as empty, because the other three cells are
-        /// empty.
+        /// Marks the four calibration cells of every row empty, as ClearCalibration does for one row.
         /// </summary>
         public void ClearAllCalibration()
         {
@@ -209,6 +207,7 @@ namespace MAX30134EVKitGui.Model
                 emps[fastTrimAdjIdx] = true;
                 emps[slowTrimAdjIdx] = true;
                 emps[eisPhaseAdvanceIdx] = true;
+                emps[magnitudeCorrectionFactorIdx] = true;
             }
         }
 
