@@ -17,7 +17,7 @@ namespace TalsaTor
         {
             // Needs at least two parts, e.g. "2.3.1", or s[1] throws.
             string[] s = firmwareVersion.Split(new[] { '.', '-' });
-            // The date parts are fixed here, so Date is always 1 January 3970 when built from a
+            // The date parts are fixed here, so Date is always 1 January 1970 when built from a
             // string.
             string[] date = new[] {"1", "1", "1970"};
 
@@ -51,7 +51,7 @@ namespace TalsaTor
             {
                 year = 2016;
             }
-            else
+            else if (year < 100)
             {
                 // Two-digit years become 20xx.
                 year += 2000;
@@ -122,7 +122,8 @@ namespace TalsaTor
         
 
         /// <summary>
-        /// A null left operand throws, and these operators do not handle a null right operand.
+        /// A null left operand throws in the ordering operators; == and != treat two nulls as
+        /// equal and one null as unequal.
         /// </summary>
         public static bool operator >(ComponentVersion operand1, ComponentVersion operand2)
         {
@@ -142,6 +143,9 @@ namespace TalsaTor
 
         public static bool operator ==(ComponentVersion operand1, ComponentVersion operand2)
         {
+            if (ReferenceEquals(operand1, null))
+                return ReferenceEquals(operand2, null);
+
             if (operand1.CompareMajorMinor(operand2) == 0)
                 return true;
 
@@ -150,6 +154,9 @@ namespace TalsaTor
 
         public static bool operator !=(ComponentVersion operand1, ComponentVersion operand2)
         {
+            if (ReferenceEquals(operand1, null))
+                return !ReferenceEquals(operand2, null);
+
             if (operand1.CompareMajorMinor(operand2) != 0)
                 return true;
 

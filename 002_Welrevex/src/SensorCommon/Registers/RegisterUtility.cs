@@ -29,10 +29,10 @@ namespace Welrevex.SensorCommon.Registers
                 if (startAddress + length != registerAddresses[i])
                 {
                     // Splits a closed run into chunks of at most maxReadLength, e.g. a run of 10
-                    // with maxReadLength 4 gives lengths 4, 4, 2.
+                    // with maxReadLength 4 gives lengths 4, 4, 2; maxReadLength <= 0 keeps it whole.
                     while (length > 0)
                     {
-                        int firstRun = Math.Min(maxReadLength, length);
+                        int firstRun = maxReadLength > 0 ? Math.Min(maxReadLength, length) : length;
                         tuples.Add(new Tuple<byte, byte>((byte)startAddress, (byte)firstRun));
 
                         startAddress += firstRun;
@@ -44,8 +44,8 @@ namespace Welrevex.SensorCommon.Registers
                     length = 0;
                 }
             }
-            // The last run is split here too, but maxReadLength <= 0 skips the split and emits the
-            // whole run as one read.
+            // The last run is split here too, and maxReadLength <= 0 again emits the whole run as
+            // one read.
             while (maxReadLength > 0 && length > maxReadLength)
             {
                 tuples.Add(new Tuple<byte, byte>((byte)startAddress, (byte)maxReadLength));
