@@ -61,6 +61,12 @@ namespace MAX30134EVKitGui.Tests
                 Assert.True(KitStandInFixture.PumpUntil(() => run.Text == "Run Calibration", 10000));
                 Assert.Equal(new object[] { 16, -5, null, null }, grid.Rows[2].Cells.Cast<DataGridViewCell>().Skip(1).Take(4).Select(c => c.Value));
                 Assert.Equal(before, Restored.Select(a => kit.Kit.Registers[a]));
+
+                // A run that fails, here as the kit refuses to measure, writes the registers back too.
+                kit.Kit.SensorMissing = true;
+                run.PerformClick();
+                Assert.True(KitStandInFixture.PumpUntil(() => run.Text == "Run Calibration", 10000));
+                Assert.Equal(before, Restored.Select(a => kit.Kit.Registers[a]));
                 form.Close();
             }
         }

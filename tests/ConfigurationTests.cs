@@ -66,6 +66,14 @@ namespace MAX30134EVKitGui.Tests
                 int codeB = this.kit.DacCode('B');
                 Assert.True(codeB > 0);
                 Assert.InRange(codeA - 2 * codeB, -1, 1);
+
+                // Disconnected, OK writes no DAC code and shows no error.
+                Menu(program, "disconnectToolStripMenuItem").PerformClick();
+                Assert.True(KitStandInFixture.PumpUntil(() => program.Controls.OfType<StatusStrip>().Single().Items[2].Text == "Disconnected"));
+                Find<TextBox>(OpenSoftwareConfiguration(program), "txtDacAGain").Text = (3 * this.savedDacAGain).ToString();
+                Find<Button>(form, "btnOK").PerformClick();
+                Assert.Equal(codeA, this.kit.DacCode('A'));
+                Assert.Empty(this.boxes.Messages);
                 program.Close();
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using MAX30134EVKitGui.SerialDevice;
 using SerialWrap;
@@ -73,6 +74,13 @@ namespace MAX30134EVKitGui.Tests
                 // PART_ID is read-only: the kit answers RegWrite.
                 var error = Assert.Throws<MAX30134ProtocolException>(() => protocol.RegisterWrite(0x83, 7, 0, 0x12));
                 Assert.Equal(ErrorMessage.RegWrite, error.ErrorCode);
+
+                // A stop after a run has ended by itself skips the run's end line and takes the stop's reply.
+                kit.Kit.SetField("S1_SELECT", 1);
+                protocol.MeasurementStart(0, true);
+                Thread.Sleep(2500);
+                protocol.MeasurementStop();
+                Assert.Equal(kit.Kit.Registers[0x20], protocol.RegisterRead(0x20));
 
                 // A reply later than the read timeout times out, and is then taken for the next
                 // request's reply, whose echo does not match.

@@ -176,7 +176,7 @@ namespace KitStandIn
                     case Measurement:
                         return new[] { AnswerMeasurement(f[1] == "1", int.Parse(f[2])) };
                     case Gpio:
-                        return new[] { Gpio + "," + NoError + "," + int.Parse(f[1]) };
+                        return new[] { Gpio + "," + NoError + "," + int.Parse(f[4]) };
                     case EisCal:
                         return Chip.Calibrate(int.Parse(f[1])).Select(r => EisCal + "," + r);
                 }

@@ -79,9 +79,10 @@ namespace MAX30134EVKitGui.Model
         private string[] getPorts()
         {
             List<string> ports = new List<string>();
-            ManagementObjectSearcher MOS = new ManagementObjectSearcher("Select * From Win32_PnpEntity");
+            using ManagementObjectSearcher MOS = new ManagementObjectSearcher("Select * From Win32_PnpEntity");
+            using ManagementObjectCollection found = MOS.Get();
 
-            foreach (ManagementBaseObject MO in MOS.Get())
+            foreach (ManagementBaseObject MO in found)
             {
                 //When port has the correct Device ID 
                 if ((MO["DeviceID"].ToString().StartsWith(string.Format("USB\\VID_{0}&PID_{1}", vid.ToString("X4"), pid.ToString("X4")))))

@@ -205,10 +205,11 @@ namespace MAX30134EVKitGui.Presenter
         private async void OnCalibrationViewRunCalibrationClick(object sender, EventArgs e)
         {
             // Calibration only runs while a device is connected. A second click during a run acts
-            // as a cancel.
+            // as a cancel, and so does a click after a cancel until the run has ended and the
+            // button offers Run again.
             if (connectState.ConnectState == ConnectState.Device)
             {
-                if (!calRunning)
+                if (!calRunning && calibrationView.RunCalibrationButtonState)
                 {
                     try
                     {
@@ -272,112 +273,120 @@ namespace MAX30134EVKitGui.Presenter
                         userCanceled = false;
 
                         calibrationView.DisplayCalibrationProgress(0);
-                        for (int index = 0; index < blankCalibration.Count; index++)
+                        try
                         {
-                            CalibrationFrequency frequency = blankCalibration[index];
-                            var freq = EisCalculator.CodesToFrequency(frequency.EisClkDiv, frequency.EisFineFreq);
-                            Log.Info("Calibrate: " + freq + " CLK_DIV [" + frequency.EisClkDiv + "] FINE_FREQ [" + frequency.EisFineFreq + "]");
-
-                            // A new token source is created for each frequency, so a cancel only
-                            // affects the stream read that is waiting at that moment.
-                            tokenSource = new CancellationTokenSource();
-                            stopReceived = false;
-                            var streamResult = new StreamResult();
-
-                            // calibrate clocks
-                            Protocol.RegisterWrite("EIS_CLK_DIV", frequency.EisClkDiv);
-                            Protocol.RegisterWrite("EIS_FINE_FREQ", frequency.EisFineFreq);
-                            // Values are read back from the cache to check the write. The values
-                            // that were read back are the ones stored in the model.
-                            var eisClkDiv = (byte)Protocol.ReadBitFieldCache("EIS_CLK_DIV");
-                            var eisFineFreq = Protocol.ReadBitFieldCache("EIS_FINE_FREQ");
-                            // EIS_FINE_FREQ is a 4-bit two's complement field. Codes 8 to 15 map
-                            // to -8 to -1, so a cached 15 is compared as -1.
-                            eisFineFreq = eisFineFreq > 7 ? eisFineFreq - 16 : eisFineFreq;
-                            if (frequency.EisClkDiv != eisClkDiv || frequency.EisFineFreq != eisFineFreq)
+                            for (int index = 0; index < blankCalibration.Count; index++)
                             {
-                                Log.Fatal("Clock values written does not match the read back value"); ;
+                                CalibrationFrequency frequency = blankCalibration[index];
+                                var freq = EisCalculator.CodesToFrequency(frequency.EisClkDiv, frequency.EisFineFreq);
+                                Log.Info("Calibrate: " + freq + " CLK_DIV [" + frequency.EisClkDiv + "] FINE_FREQ [" + frequency.EisFineFreq + "]");
+
+                                // A new token source is created for each frequency, so a cancel only
+                                // affects the stream read that is waiting at that moment.
+                                tokenSource = new CancellationTokenSource();
+                                stopReceived = false;
+                                var streamResult = new StreamResult();
+
+                                // calibrate clocks
+                                Protocol.RegisterWrite("EIS_CLK_DIV", frequency.EisClkDiv);
+                                Protocol.RegisterWrite("EIS_FINE_FREQ", frequency.EisFineFreq);
+                                // Values are read back from the cache to check the write. The values
+                                // that were read back are the ones stored in the model.
+                                var eisClkDiv = (byte)Protocol.ReadBitFieldCache("EIS_CLK_DIV");
+                                var eisFineFreq = Protocol.ReadBitFieldCache("EIS_FINE_FREQ");
+                                // EIS_FINE_FREQ is a 4-bit two's complement field. Codes 8 to 15 map
+                                // to -8 to -1, so a cached 15 is compared as -1.
+                                eisFineFreq = eisFineFreq > 7 ? eisFineFreq - 16 : eisFineFreq;
+                                if (frequency.EisClkDiv != eisClkDiv || frequency.EisFineFreq != eisFineFreq)
+                                {
+                                    Log.Fatal("Clock values written does not match the read back value"); ;
+                                }
+
+                                // The settle count must be written before the calibration and
+                                // measurement at this divider start.
+                                var settleValue = EisSettle(eisClkDiv);
+                                Protocol.RegisterWrite("EIS_SETTLE", settleValue);
+                                // Phase advance is set to 0 during the measurement so the measured
+                                // phase is the uncorrected phase.
+                                Protocol.RegisterWrite("EIS_PHASE_ADVANCE", 0);
+                                Protocol.EisCalibration(0);
+                                // The trims are read from the device, not the cache, because
+                                // EisCalibration has just set them.
+                                var fastTrim = (byte)Protocol.ReadBitField("FAST_TRIM_ADJ");
+                                var slowTrim = (byte)Protocol.ReadBitField("SLOW_TRIM_ADJ");
+
+                                //Calc cic settle
+                                calibrationView.TotalCalibrationTime = (int)Math.Ceiling((settleValue +  Value.EisNumberOfSineWaves) * 1 / freq);
+                                calibrationView.Start();
+
+                                // Start Calibration Measurement
+                                Protocol.MeasurementStart(0, true);
+                                // Waits until the device reports that the measurement has stopped, or
+                                // until the run is canceled.
+                                await StreamReadDataBlocking(streamResult);
+                                Protocol.MeasurementStop();
+                                calibrationView.Stop();
+                                // On cancel, the loop exits before using streamResult, which may be
+                                // incomplete. The register restore below still runs.
+                                if (userCanceled == true)
+                                    break;
+
+                                // Calculate Outputs
+                                var eisReal = FifoDataParser.Parse(streamResult.EisReal.Data[0] << 16 | streamResult.EisReal.Data[1] << 8 | streamResult.EisReal.Data[2]);
+                                var eisImaginary = FifoDataParser.Parse(streamResult.EisImaginary.Data[0] << 16 | streamResult.EisImaginary.Data[1] << 8 | streamResult.EisImaginary.Data[2]);
+
+                                var eisSystemAdmittance = EisCalculator.Admittance(
+                                    Value.EisSineAmplitudeMilliVolts,
+                                    Value.EisFullScaleRangeMicroAmps,
+                                    (short)eisReal.Data,
+                                    EisCalculator.KCic(eisClkDiv));
+
+                                var eisSystemAdmittanceImag = EisCalculator.Admittance(
+                                    Value.EisSineAmplitudeMilliVolts,
+                                    Value.EisFullScaleRangeMicroAmps,
+                                    (short)eisImaginary.Data,
+                                    EisCalculator.KCic(eisClkDiv));
+
+                                var eisCalibrationResisterVariation = (sbyte)Protocol.ReadBitFieldCache("EIS_CAL_RES_VARIATION");
+                                // Each step of variation changes the nominal calibration resistor by
+                                // 0.25%. For example, -4 gives a factor of 0.99.
+                                var eisCalibrationResistorValue = Value.EisCalibrationResistor * (1 + (0.0025 * eisCalibrationResisterVariation));
+                                var magnitudeCorrectionFactor = EisCalculator.MagnitudeCorrectionFactor(eisSystemAdmittance, eisSystemAdmittanceImag, eisCalibrationResistorValue);
+                                // Phase code is the negated measured angle on a scale of 256 codes per
+                                // 360 degrees. For example, equal positive real and imaginary values
+                                // give 45 degrees, which becomes code -32.
+                                var phaseCorrection = (sbyte)Math.Round(-Math.Atan2((short)eisImaginary.Data, (short)eisReal.Data) * 180.0 / Math.PI * 256.0 / 360.0 );
+
+                                // Add calibration
+                                calSweepModel.AddCalibration(eisClkDiv, (sbyte)eisFineFreq, fastTrim, slowTrim, phaseCorrection, magnitudeCorrectionFactor);
+                                calibrationView.DisplayUpdatedCalibratedFrequency(freq, eisClkDiv, eisFineFreq, fastTrim, slowTrim, phaseCorrection, EisCalculator.CodeToPhaseDegrees(phaseCorrection), magnitudeCorrectionFactor);
+                                // Progress is the fraction of frequencies done. After 2 of 4, it is
+                                // 0.5.
+                                calibrationView.DisplayCalibrationProgress((double)(index + 1) / (double)blankCalibration.Count);
                             }
-
-                            // The settle count must be written before the calibration and
-                            // measurement at this divider start.
-                            var settleValue = EisSettle(eisClkDiv);
-                            Protocol.RegisterWrite("EIS_SETTLE", settleValue);
-                            // Phase advance is set to 0 during the measurement so the measured
-                            // phase is the uncorrected phase.
-                            Protocol.RegisterWrite("EIS_PHASE_ADVANCE", 0);
-                            Protocol.EisCalibration(0);
-                            // The trims are read from the device, not the cache, because
-                            // EisCalibration has just set them.
-                            var fastTrim = (byte)Protocol.ReadBitField("FAST_TRIM_ADJ");
-                            var slowTrim = (byte)Protocol.ReadBitField("SLOW_TRIM_ADJ");
-
-                            //Calc cic settle
-                            calibrationView.TotalCalibrationTime = (int)Math.Ceiling((settleValue +  Value.EisNumberOfSineWaves) * 1 / freq);
-                            calibrationView.Start();
-
-                            // Start Calibration Measurement
-                            Protocol.MeasurementStart(0, true);
-                            // Waits until the device reports that the measurement has stopped, or
-                            // until the run is canceled.
-                            await StreamReadDataBlocking(streamResult);
-                            Protocol.MeasurementStop();
-                            calibrationView.Stop();
-                            // On cancel, the loop exits before using streamResult, which may be
-                            // incomplete. The register restore below still runs.
-                            if (userCanceled == true)
-                                break;
-
-                            // Calculate Outputs
-                            var eisReal = FifoDataParser.Parse(streamResult.EisReal.Data[0] << 16 | streamResult.EisReal.Data[1] << 8 | streamResult.EisReal.Data[2]);
-                            var eisImaginary = FifoDataParser.Parse(streamResult.EisImaginary.Data[0] << 16 | streamResult.EisImaginary.Data[1] << 8 | streamResult.EisImaginary.Data[2]);
-
-                            var eisSystemAdmittance = EisCalculator.Admittance(
-                                Value.EisSineAmplitudeMilliVolts,
-                                Value.EisFullScaleRangeMicroAmps,
-                                (short)eisReal.Data,
-                                EisCalculator.KCic(eisClkDiv));
-
-                            var eisSystemAdmittanceImag = EisCalculator.Admittance(
-                                Value.EisSineAmplitudeMilliVolts,
-                                Value.EisFullScaleRangeMicroAmps,
-                                (short)eisImaginary.Data,
-                                EisCalculator.KCic(eisClkDiv));
-
-                            var eisCalibrationResisterVariation = (sbyte)Protocol.ReadBitFieldCache("EIS_CAL_RES_VARIATION");
-                            // Each step of variation changes the nominal calibration resistor by
-                            // 0.25%. For example, -4 gives a factor of 0.99.
-                            var eisCalibrationResistorValue = Value.EisCalibrationResistor * (1 + (0.0025 * eisCalibrationResisterVariation));
-                            var magnitudeCorrectionFactor = EisCalculator.MagnitudeCorrectionFactor(eisSystemAdmittance, eisSystemAdmittanceImag, eisCalibrationResistorValue);
-                            // Phase code is the negated measured angle on a scale of 256 codes per
-                            // 360 degrees. For example, equal positive real and imaginary values
-                            // give 45 degrees, which becomes code -32.
-                            var phaseCorrection = (sbyte)Math.Round(-Math.Atan2((short)eisImaginary.Data, (short)eisReal.Data) * 180.0 / Math.PI * 256.0 / 360.0 );
-
-                            // Add calibration
-                            calSweepModel.AddCalibration(eisClkDiv, (sbyte)eisFineFreq, fastTrim, slowTrim, phaseCorrection, magnitudeCorrectionFactor);
-                            calibrationView.DisplayUpdatedCalibratedFrequency(freq, eisClkDiv, eisFineFreq, fastTrim, slowTrim, phaseCorrection, EisCalculator.CodeToPhaseDegrees(phaseCorrection), magnitudeCorrectionFactor);
-                            // Progress is the fraction of frequencies done. After 2 of 4, it is
-                            // 0.5.
-                            calibrationView.DisplayCalibrationProgress((double)(index + 1) / (double)blankCalibration.Count);
                         }
-
-                        //set back original cached data if overwritten as defaults by calibration
-                        if (overwriteRegisters == true)
+                        finally
                         {
-                            for (int i = 0; i < registerAdddress.Count; i++)
+                            //set back original cached data if overwritten as defaults by calibration,
+                            // also when the run is canceled or fails
+                            if (overwriteRegisters == true)
                             {
-                                Protocol.RegisterWrite(registerAdddress[i], saveRegisterValues[i]);
+                                for (int i = 0; i < registerAdddress.Count; i++)
+                                {
+                                    Protocol.RegisterWrite(registerAdddress[i], saveRegisterValues[i]);
+                                }
                             }
                         }
                     }
                     catch (MAX30134ProtocolException ex)
                     {
                         Log.Error("Calibration with USB error.", ex);
+                        formView.MessageBoxShow("Calibration failed. " + ex.Message, "Calibration");
                     }
                     catch(Exception ex)
                     {
                         Log.Fatal("Unknown error.", ex);
+                        formView.MessageBoxShow("Calibration failed. " + ex.Message, "Calibration");
                     }
                     finally
                     {

@@ -247,14 +247,17 @@ namespace MAX30134EVKitGui.SerialDevice {
                 Log.Debug("Serial Write - Measurement: " + command);
 
                 string response;
+                // The line a measurement sends when it ends by itself, as ReadData reads it.
+                string ended = (int)Command.Measurement + ",1";
                 do {
                     response = serial.ReadLine();
                     split = response.Split(',');
 
-                    // A start accepts the first line. A stop skips queued stream lines until one
-                    // begins with the Measurement code, or until a two-field line arrives.
-                    if (start || split.Length == 2) break;
-                } while (split[0] != ((int)Command.Measurement).ToString());
+                    // A start accepts the first line. A stop skips queued stream lines, and the line
+                    // of a measurement that ended by itself, until one begins with the Measurement
+                    // code, or until a two-field line arrives.
+                    if (start || (split.Length == 2 && response != ended)) break;
+                } while (split[0] != ((int)Command.Measurement).ToString() || response == ended);
                 Log.Debug("Serial Read - Measurement: " + response);
             }
             try {
@@ -302,9 +305,8 @@ namespace MAX30134EVKitGui.SerialDevice {
             if ((int)err < 0) {
                 throw new MAX30134ProtocolException("GPIO returned error code: " + err);
             }
-            // The reply's third field must equal both 1 and periodInUs, so this check passes only
-            // when periodInUs is 1.
-            if (cmd != Command.Gpio || val != 1 || val != periodInUs) {
+            // The reply's third field echoes the period sent.
+            if (cmd != Command.Gpio || val != periodInUs) {
                 throw new MAX30134ProtocolException("GPIO read error");
             }
         }
@@ -338,6 +340,10 @@ namespace MAX30134EVKitGui.SerialDevice {
                 }
             }
 
+            if (response1 == null)
+            {
+                throw new MAX30134ProtocolException("EIS calibration read timeout");
+            }
             string[] split = response1.Split(',');
             Command cmd;
             ErrorMessage err;

@@ -116,8 +116,8 @@ namespace MAX30134EVKitGui.View
                 for (int rowIndex = 0; rowIndex < d.Rows.Count; rowIndex ++)
                 {
                     // A row is keyed by clock divider (cell 1) and fine frequency code (cell 2).
-                    // Only the first match is cleared.
-                    if (((int)d.Rows[rowIndex].Cells[1].Value) == eisClkDiv && ((int)d.Rows[rowIndex].Cells[2].Value) == fineFreqCode)
+                    // Only the first match is cleared; the placeholder row is skipped.
+                    if (!d.Rows[rowIndex].IsNewRow && ((int)d.Rows[rowIndex].Cells[1].Value) == eisClkDiv && ((int)d.Rows[rowIndex].Cells[2].Value) == fineFreqCode)
                     {
                         ClearCalibrationRow(rowIndex);
                         return;
