@@ -15,25 +15,25 @@ namespace TalsaTor
 
         public ComponentVersion(string firmwareVersion)
         {
-            // Needs at least two parts, e.g. "2.3.1", or s[1] throws.
-            string[] s = firmwareVersion.Split(new[] { '.', '-' });
+            // Needs at least two parts, e.g. "2.3.1", or parts[1] throws.
+            string[] parts = firmwareVersion.Split(new[] { '.', '-' });
             // The date parts are fixed here, so Date is always 1 January 1970 when built from a
             // string.
             string[] date = new[] {"1", "1", "1970"};
 
-            if (!int.TryParse(s[0], out Major))
+            if (!int.TryParse(parts[0], out Major))
             {
                 Major = 0;
-            };
+            }
 
-            if (!int.TryParse(s[1], out Minor))
+            if (!int.TryParse(parts[1], out Minor))
             {
                 Minor = 0;
             }
 
-            if (s.Length >= 3)
+            if (parts.Length >= 3)
             {
-                if (!int.TryParse(s[2], out Patch))
+                if (!int.TryParse(parts[2], out Patch))
                 {
                     Patch = 0;
                 }

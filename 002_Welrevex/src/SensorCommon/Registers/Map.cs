@@ -140,13 +140,13 @@ namespace Welrevex.SensorCommon.Registers
 
                                     if (parts[i].Contains("[")) //bit field could be listed like 24 or 15:0.
                                     {
-                                        byte[] x = Encoding.ASCII.GetBytes(parts[i]);
+                                        byte[] fieldBytes = Encoding.ASCII.GetBytes(parts[i]);
 
                                         // Reads single ASCII digits, so "[7:4]" gives bit1 7, bit2
                                         // 4, width 4 and ind = 7 - 4 + 1 = 4; multi-digit or
                                         // single-bit "[n]" forms are not handled here.
-                                        bit1 = x[parts[i].IndexOf("[") + 1] - 0x30;   
-                                        bit2 = x[parts[i].IndexOf("]") - 1] - 0x30;
+                                        bit1 = fieldBytes[parts[i].IndexOf("[") + 1] - 0x30;   
+                                        bit2 = fieldBytes[parts[i].IndexOf("]") - 1] - 0x30;
 
                                         width = bit1 - bit2 + 1;
                                         ind = index - width + 1;

@@ -32,11 +32,11 @@ namespace Welrevex.SensorCommon.Registers
                     // with maxReadLength 4 gives lengths 4, 4, 2; maxReadLength <= 0 keeps it whole.
                     while (length > 0)
                     {
-                        int firstRun = maxReadLength > 0 ? Math.Min(maxReadLength, length) : length;
-                        tuples.Add(new Tuple<byte, byte>((byte)startAddress, (byte)firstRun));
+                        int readLength = maxReadLength > 0 ? Math.Min(maxReadLength, length) : length;
+                        tuples.Add(new Tuple<byte, byte>((byte)startAddress, (byte)readLength));
 
-                        startAddress += firstRun;
-                        length -= firstRun;
+                        startAddress += readLength;
+                        length -= readLength;
                     }
 
                     startAddress = registerAddresses[i];
