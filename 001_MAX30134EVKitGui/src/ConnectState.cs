@@ -1,5 +1,3 @@
-using System;
-
 namespace MAX30134EVKitGui
 {
     /// <summary>
@@ -46,39 +44,5 @@ namespace MAX30134EVKitGui
         /// When Flash tab selected
         /// </summary>
         Flash
-    }
-
-    /// <summary>
-    /// Notifications sent to the UI when shared state changes.
-    /// </summary>
-    public enum MessageUI
-    {
-        /// <summary>
-        /// Update Register
-        /// </summary>
-        UpdateRegisters,
-
-        /// <summary>
-        /// Voltage reference changed
-        /// </summary>
-        VoltageReferenceChanged,
-
-        /// <summary>
-        /// Dac software calibration value changed
-        /// </summary>
-        DacSoftwareCalibrationChanged
-    }
-
-    /// <summary>
-    /// Interface class for UI Timer
-    /// </summary>
-    public interface IUITimer
-    {
-        /// <summary>
-        /// Raised once per Interval.
-        /// </summary>
-        event EventHandler<EventArgs> Elapsed;
-
-        double Interval { get; set; }
     }
 }
