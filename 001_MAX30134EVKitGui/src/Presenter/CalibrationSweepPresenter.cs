@@ -236,34 +236,34 @@ namespace MAX30134EVKitGui.Presenter
                         var dcreal_imag_address_read = 32 * sNSelectBitFields[0] + 45 * sNSelectBitFields[1] + 58 * sNSelectBitFields[2] + 71 * sNSelectBitFields[3];
 
                         // Determine DC Removal
-                        var dcRemoalTo10nA = (int)Math.Round(0.6 / Value.ReferenceVoltage * Math.Pow(2, 12));
+                        var dcRemovalTo10nA = (int)Math.Round(0.6 / Value.ReferenceVoltage * Math.Pow(2, 12));
                         // The 12-bit DC removal value is split across two registers. The top 8
                         // bits go in the first register. The low 4 bits go in the upper nibble of
                         // the second register, with bit 0 set. For 2048 this gives 0x80 and 0x01.
-                        var dcHigh8Bit = (byte)(dcRemoalTo10nA >> 4);
-                        var dcLowTopBitSet = (byte)(((dcRemoalTo10nA & 0x000F) << 4) | 0x1);
+                        var dcHigh8Bit = (byte)(dcRemovalTo10nA >> 4);
+                        var dcLowTopBitSet = (byte)(((dcRemovalTo10nA & 0x000F) << 4) | 0x1);
 
                         // Save Values - only if not overwritten by user
                         var overwriteRegisters = calibrationView.OverrideCalibrationDefault == false;
-                        // registerAdddress and registerValues are index-aligned and must stay the
+                        // registerAddresses and registerValues are index-aligned and must stay the
                         // same length. saveRegisterValues is filled in the same order so it can be
                         // written back by index.
-                        var registerAdddress = new List<int>() { dcreal_imag_address_read, dcreal_imag_address_read + 1, dcreal_imag_address_read + 2, 85, 96, 105, 106, 120, 121, 123, 124, 125, 127, 160 };
+                        var registerAddresses = new List<int>() { dcreal_imag_address_read, dcreal_imag_address_read + 1, dcreal_imag_address_read + 2, 85, 96, 105, 106, 120, 121, 123, 124, 125, 127, 160 };
                         var registerValues = new List<int>() { 0xC0, 0xA0, 0x00, 0x00, 0x00, dcHigh8Bit, dcLowTopBitSet, 0x28, 0xF0, 0xE4, 0x06, 0x01, 0x00, 0x00 };
                         var saveRegisterValues = new List<int>();
 
                         //get initial list of registers
                         if (overwriteRegisters == true)
                         {
-                            foreach (var item in registerAdddress)
+                            foreach (var item in registerAddresses)
                             {
                                 saveRegisterValues.Add(Protocol.RegisterReadCache(item));
                             }
 
                             //write new values
-                            for (int i = 0; i < registerAdddress.Count; i++)
+                            for (int i = 0; i < registerAddresses.Count; i++)
                             {
-                                Protocol.RegisterWrite(registerAdddress[i], registerValues[i]);
+                                Protocol.RegisterWrite(registerAddresses[i], registerValues[i]);
                             }
                         }
 
@@ -347,10 +347,10 @@ namespace MAX30134EVKitGui.Presenter
                                     (short)eisImaginary.Data,
                                     EisCalculator.KCic(eisClkDiv));
 
-                                var eisCalibrationResisterVariation = (sbyte)Protocol.ReadBitFieldCache("EIS_CAL_RES_VARIATION");
+                                var eisCalibrationResistorVariation = (sbyte)Protocol.ReadBitFieldCache("EIS_CAL_RES_VARIATION");
                                 // Each step of variation changes the nominal calibration resistor by
                                 // 0.25%. For example, -4 gives a factor of 0.99.
-                                var eisCalibrationResistorValue = Value.EisCalibrationResistor * (1 + (0.0025 * eisCalibrationResisterVariation));
+                                var eisCalibrationResistorValue = Value.EisCalibrationResistor * (1 + (0.0025 * eisCalibrationResistorVariation));
                                 var magnitudeCorrectionFactor = EisCalculator.MagnitudeCorrectionFactor(eisSystemAdmittance, eisSystemAdmittanceImag, eisCalibrationResistorValue);
                                 // Phase code is the negated measured angle on a scale of 256 codes per
                                 // 360 degrees. For example, equal positive real and imaginary values
@@ -371,9 +371,9 @@ namespace MAX30134EVKitGui.Presenter
                             // also when the run is canceled or fails
                             if (overwriteRegisters == true)
                             {
-                                for (int i = 0; i < registerAdddress.Count; i++)
+                                for (int i = 0; i < registerAddresses.Count; i++)
                                 {
-                                    Protocol.RegisterWrite(registerAdddress[i], saveRegisterValues[i]);
+                                    Protocol.RegisterWrite(registerAddresses[i], saveRegisterValues[i]);
                                 }
                             }
                         }
@@ -512,7 +512,7 @@ namespace MAX30134EVKitGui.Presenter
 
                     if (headerRead == false)
                     {
-                        bool magnetudeCol = false;
+                        bool magnitudeCol = false;
 
                         // name of bitfields
                         for (int i = 0; i < values.Length; i++)
@@ -539,7 +539,7 @@ namespace MAX30134EVKitGui.Presenter
                             if (name == "MAGNITUDE_CF")
                             {
                                 field = new BitField("MAGNITUDE_CF", 0, 0, 0);
-                                magnetudeCol = true;
+                                magnitudeCol = true;
                             }
                             else
                             {
@@ -559,7 +559,7 @@ namespace MAX30134EVKitGui.Presenter
 
                         // Import is rejected without a MAGNITUDE_CF column, even when every other
                         // header is valid.
-                        if (magnetudeCol == false)
+                        if (magnitudeCol == false)
                         {
                             formView.MessageBoxShow("The imported calibration file is missing a column named MAGNITUDE_CF required for this version of the application. Open the CSV file in a spreadsheet editor and manually insert an empty column with the header name of MAGNITUDE_CF and rerun calibration. ", "Missing MAGNITUDE_CF");
 
@@ -574,7 +574,7 @@ namespace MAX30134EVKitGui.Presenter
                     }
                     else
                     {
-                        var bitFiledValues = new double[calSweepModel.Fields.Count];
+                        var bitFieldValues = new double[calSweepModel.Fields.Count];
                         var emptyValues = new bool[calSweepModel.Fields.Count];
 
                         // One extra empty element from a trailing comma is accepted silently. Any
@@ -591,7 +591,7 @@ namespace MAX30134EVKitGui.Presenter
                             continue;
                         }
 
-                        // Empty cells are recorded in emptyValues and left as 0 in bitFiledValues.
+                        // Empty cells are recorded in emptyValues and left as 0 in bitFieldValues.
                         for (int i = 0; i < calSweepModel.Fields.Count; i++)
                         {
                             var value = values[i].Trim();
@@ -631,15 +631,15 @@ namespace MAX30134EVKitGui.Presenter
                                     // two's complement
                                     valueConverted = RangeTwoComplementOffset((int)dvalue, calSweepModel.Fields.ElementAt(i).Width);
                                 }
-                                bitFiledValues[i] = valueConverted;
+                                bitFieldValues[i] = valueConverted;
                             }
                             else
                             {
-                                bitFiledValues[i] = dvalue;
+                                bitFieldValues[i] = dvalue;
                             }
                         }
 
-                        calSweepModel.AddValue(bitFiledValues, emptyValues);
+                        calSweepModel.AddValue(bitFieldValues, emptyValues);
                     }
                 }
 
@@ -657,7 +657,7 @@ namespace MAX30134EVKitGui.Presenter
                 notDisplayed.Add("EIS_PHASE_ADVANCE");
                 notDisplayed.Add("MAGNITUDE_CF");
 
-                var testList = new List<string>();
+                var columnTitles = new List<string>();
                 for (int i = 0; i < calSweepModel.Fields.Count; i++)  // ignore built in fields
                 {
                     var item = calSweepModel.Fields.ElementAt(i);
@@ -668,11 +668,11 @@ namespace MAX30134EVKitGui.Presenter
                         {
                             unit = " (" + unit + ")";
                         }
-                        testList.Add(item.Name + unit);
+                        columnTitles.Add(item.Name + unit);
                     }
                 }
 
-                calibrationView.AddColumns(testList);
+                calibrationView.AddColumns(columnTitles);
 
                 // parse and display
                 int eisClkDiv = 0;
@@ -683,8 +683,8 @@ namespace MAX30134EVKitGui.Presenter
                 double magnitudeAdj = 1.0;
                 // The same arrays are reused for every row. Each extra column is overwritten on
                 // every row.
-                int[] values2 = new int[testList.Count];
-                bool[] empty = new bool[testList.Count];
+                int[] columnValues = new int[columnTitles.Count];
+                bool[] columnEmpties = new bool[columnTitles.Count];
                 var loadedWithEmpty = false;
                 // Values are matched to fields by column position, and the built-in fields are
                 // found by name. The columns can be in any order.
@@ -730,11 +730,11 @@ namespace MAX30134EVKitGui.Presenter
                         else
                         {
                             int index = -1;
-                            for (int k = 0; k < testList.Count; k++)
+                            for (int k = 0; k < columnTitles.Count; k++)
                             {
                                 // Column titles may carry a " (unit)" suffix, so only the text
                                 // before the first space is compared with the field name.
-                                if (testList[k].Split(' ')[0] == field.Name)
+                                if (columnTitles[k].Split(' ')[0] == field.Name)
                                 {
                                     index = k;
                                     break;
@@ -744,23 +744,23 @@ namespace MAX30134EVKitGui.Presenter
                             int[] items = null;
                             if (bitFieldItems.TryGetValue(field.Name, out items))
                             {
-                                values2[index] = items[value];
+                                columnValues[index] = items[value];
                             }
                             else
                             {
-                                values2[index] = value;
+                                columnValues[index] = value;
                             }
 
-                            empty[index] = calSweepModel.Empties.ElementAt(i)[j];
+                            columnEmpties[index] = calSweepModel.Empties.ElementAt(i)[j];
                         }
                     }
 
                     // A row with any built-in value left empty is displayed without trims, phase
                     // or magnitude, as an uncalibrated frequency.
                     if (loadedWithEmpty == false)
-                        calibrationView.DisplayRow(EisCalculator.CodesToFrequency(eisClkDiv, eisFineFreq), eisClkDiv, eisFineFreq, fastTrim, slowTrim, eisPhaseAdvance, EisCalculator.CodeToPhaseDegrees(eisPhaseAdvance), magnitudeAdj, values2, empty);
+                        calibrationView.DisplayRow(EisCalculator.CodesToFrequency(eisClkDiv, eisFineFreq), eisClkDiv, eisFineFreq, fastTrim, slowTrim, eisPhaseAdvance, EisCalculator.CodeToPhaseDegrees(eisPhaseAdvance), magnitudeAdj, columnValues, columnEmpties);
                     else
-                        calibrationView.DisplayRow(EisCalculator.CodesToFrequency(eisClkDiv, eisFineFreq), eisClkDiv, eisFineFreq, values2, empty);
+                        calibrationView.DisplayRow(EisCalculator.CodesToFrequency(eisClkDiv, eisFineFreq), eisClkDiv, eisFineFreq, columnValues, columnEmpties);
 
                 }
             }

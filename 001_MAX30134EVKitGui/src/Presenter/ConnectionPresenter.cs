@@ -20,20 +20,20 @@ namespace MAX30134EVKitGui.Presenter
         private ConnectionState connectionState;
         private MAX30134Repo device;
         private IFormView formView;
-        private IUsbComPortModel comPortName;
+        private IUsbComPortModel usbComPort;
 
-        public ConnectionPresenter(ConnectionState connectionState, IUsbComPortModel comPortName,
+        public ConnectionPresenter(ConnectionState connectionState, IUsbComPortModel usbComPort,
                                    MAX30134Repo device, IFormView formView)
         {
-            this.comPortName = comPortName;
+            this.usbComPort = usbComPort;
             this.device = device;
             this.formView = formView;
             this.connectionState = connectionState;
 
             // Plugging in the cable reuses the start-up path, which refreshes the port list before
             // connecting.
-            comPortName.Connected += this.OnFormViewStartupConnect;
-            comPortName.Disconnected += this.OnComPortNameDisconnect;
+            usbComPort.Connected += this.OnFormViewStartupConnect;
+            usbComPort.Disconnected += this.OnUsbComPortDisconnected;
             formView.Connect += this.OnFormViewConnect;
             formView.Disconnect += this.OnFormViewDisconnect;
             formView.StartupConnect += this.OnFormViewStartupConnect;
@@ -42,11 +42,11 @@ namespace MAX30134EVKitGui.Presenter
 
         private void Connect()
         {
-            Log.Info("Connecting to COM Port: " + comPortName.Port);
+            Log.Info("Connecting to COM Port: " + usbComPort.Port);
 
             // 9600 baud, 8 data bits, one stop bit, no parity. If construction throws, the state
             // stays as it was and the caller shows the error.
-            ISerialPortIo serialIo = new SerialPortIo(new SerialPortConfig(comPortName.Port, 9600, 8, StopBits.One, Parity.None, true, true));
+            ISerialPortIo serialIo = new SerialPortIo(new SerialPortConfig(usbComPort.Port, 9600, 8, StopBits.One, Parity.None, true, true));
             serialIo.ReadTimeout = 1000;
             device.Serial = serialIo;
 
@@ -57,7 +57,7 @@ namespace MAX30134EVKitGui.Presenter
             connectionState.ConnectState = ConnectState.Connecting;
         }
 
-        private void OnComPortNameDisconnect(object sender, EventArgs e)
+        private void OnUsbComPortDisconnected(object sender, EventArgs e)
         {
             connectionState.ConnectState = ConnectState.Disconnect;
         }
@@ -90,7 +90,7 @@ namespace MAX30134EVKitGui.Presenter
 
         private void OnFormViewConnect(object sender, EventArgs e)
         {
-            if (comPortName.Exists)
+            if (usbComPort.Exists)
             {
                 try
                 {
@@ -109,7 +109,7 @@ namespace MAX30134EVKitGui.Presenter
                 catch (Exception exception)
                 {
                     Log.Fatal("Failed user connect", exception);
-                    formView.MessageBoxShow("Failed to connect to " + comPortName.Port + ". " + exception.Message,
+                    formView.MessageBoxShow("Failed to connect to " + usbComPort.Port + ". " + exception.Message,
                         "Connect Error");
                 }
             }
@@ -159,10 +159,10 @@ namespace MAX30134EVKitGui.Presenter
         {
             // The port list is refreshed before Exists is checked, because Exists is read against
             // the current list of ports.
-            comPortName.GetPorts();
+            usbComPort.GetPorts();
 
             // With no port found at start-up nothing is shown; the user can connect later.
-            if (comPortName.Exists)
+            if (usbComPort.Exists)
             {
                 try
                 {
@@ -171,7 +171,7 @@ namespace MAX30134EVKitGui.Presenter
                 catch (Exception exception)
                 {
                     Log.Fatal("Failed to connect on GUI startup", exception);
-                    formView.MessageBoxShow("Failed to connect to " + comPortName.Port + ". " + exception.Message,
+                    formView.MessageBoxShow("Failed to connect to " + usbComPort.Port + ". " + exception.Message,
                         "Connect Error");
                 }
             }

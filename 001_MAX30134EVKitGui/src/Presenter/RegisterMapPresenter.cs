@@ -80,21 +80,21 @@ namespace MAX30134EVKitGui.Presenter {
 
 					int[] addressList = new int[regs.Count];
 					byte[] dataList = new byte[regs.Count];
-					int strt = 0;
+					int index = 0;
 
 					if (useShadow) {
 						int[] values = regModel.ShadowReadAll();
 						foreach (Register reg in regs) {
-							addressList[strt] = reg.Address;
+							addressList[index] = reg.Address;
 							// Shadow values are indexed by register address, not by position in
 							// the list.
-							dataList[strt] = (byte)values[reg.Address];
-							strt++;
+							dataList[index] = (byte)values[reg.Address];
+							index++;
 						}
 					} else {
 						foreach (Register reg in regs) {
-							addressList[strt] = reg.Address;
-							strt++;
+							addressList[index] = reg.Address;
+							index++;
 						}
 						// Sorting lets consecutive addresses be fetched in one burst. For 0x10,
 						// 0x11, 0x12, 0x20 this gives two reads: three registers from 0x10 and one
@@ -145,7 +145,7 @@ namespace MAX30134EVKitGui.Presenter {
 				}
 			}
 		}
-		private void OnRegisterWrite(object sedner, WriteEventArgs e) {
+		private void OnRegisterWrite(object sender, WriteEventArgs e) {
 			if (connectionState.ConnectState == ConnectState.Device) {
 				try {
 					regModel.Write((byte)e.Address, (byte)e.Data);

@@ -129,8 +129,8 @@ namespace MAX30134EVKitGui.Presenter
         /// </summary>
         void ProcessAndWriteDacValue(string dacBitField, double valueRequest)
         {
-            double referenceMillivolts = Value.ReferenceVoltage;
-            double lsbMillivolts = referenceMillivolts / Math.Pow(2, 12);
+            double referenceVolts = Value.ReferenceVoltage;
+            double lsbVolts = referenceVolts / Math.Pow(2, 12);
             double gain = 1;
             double offset = 0;
             Tuple<double, double> calibrationValues = GetDacNCalibration(dacBitField);
@@ -138,9 +138,9 @@ namespace MAX30134EVKitGui.Presenter
             offset = calibrationValues.Item2;
 
             // The code is rounded and then clamped to 0..4095, so out-of-range requests saturate
-            // instead of wrapping. For example, with a reference of 2048, the LSB is 0.5; a
-            // request of 1000 with gain 1 and offset 0 gives code 2000.
-            int valueWrite = (int)Math.Round(gain * ((valueRequest + offset) / lsbMillivolts));
+            // instead of wrapping. For example, with a reference of 2.048 V, the LSB is 0.5 mV; a
+            // request of 1.0 V with gain 1 and offset 0 gives code 2000.
+            int valueWrite = (int)Math.Round(gain * ((valueRequest + offset) / lsbVolts));
             if (valueWrite < 0)
             {
                 valueWrite = 0;
@@ -152,7 +152,7 @@ namespace MAX30134EVKitGui.Presenter
 
             // This inverts the calibration, so the displayed voltage matches the clamped, rounded
             // code rather than the typed value.
-            double valueResult = (valueWrite * lsbMillivolts / gain) - offset;
+            double valueResult = (valueWrite * lsbVolts / gain) - offset;
 
             string fieldNameRoot = dacBitField;
             sensorAdcView.DisplayBitField(fieldNameRoot, valueWrite);
@@ -421,8 +421,8 @@ namespace MAX30134EVKitGui.Presenter
         {
             if (connectState.ConnectState == ConnectState.Device)
             {
-                double referenceMillivolts = Value.ReferenceVoltage;
-                double lsbMillivolts = referenceMillivolts / Math.Pow(2, 12);
+                double referenceVolts = Value.ReferenceVoltage;
+                double lsbVolts = referenceVolts / Math.Pow(2, 12);
 
                 double gain = 1;
                 double offset = 0;
@@ -431,12 +431,12 @@ namespace MAX30134EVKitGui.Presenter
                 offset = calibrationValues.Item2;
 
                 //check if input voltage is within range
-                if ((e.Value < 0) || (e.Value > referenceMillivolts))
+                if ((e.Value < 0) || (e.Value > referenceVolts))
                 {
                     formView.MessageBoxShow("DAC voltage must be between 0V and VREF (on Conversion Setup tab).");
                     int ValueLSB = (int)Protocol.RegisterReadCache(Map.GetBitField(e.BitField + "_LSB"));
                     int ValueMSB = (int)Protocol.RegisterReadCache(Map.GetBitField(e.BitField + "_MSB"));
-                    double valueResult = (ValueMSB << 4 | ValueLSB) * lsbMillivolts / gain - offset;
+                    double valueResult = (ValueMSB << 4 | ValueLSB) * lsbVolts / gain - offset;
                     
                     sensorAdcView.DisplayDacValue(e.BitField, valueResult);
                     return;
@@ -458,12 +458,12 @@ namespace MAX30134EVKitGui.Presenter
                 string fieldName = e.Name;
                 if ((e.Name.Contains("_LO_THRESH")) || (e.Name.Contains("_HI_THRESH")))
                 {
-                    int vl2 = (byte)(e.Value >> 8);
-                    int vl1 = (byte)(e.Value & 0xFF);
+                    int vh = (byte)(e.Value >> 8);
+                    int vl = (byte)(e.Value & 0xFF);
                     string fldName = fieldName;
                     Log.Info("Write Bit Field: " + fldName + " Value: 0x" + e.Value.ToString("X2"));
-                    Protocol.RegisterWrite(fldName + "_MSB", vl2);
-                    Protocol.RegisterWrite(fldName + "_LSB", vl1);
+                    Protocol.RegisterWrite(fldName + "_MSB", vh);
+                    Protocol.RegisterWrite(fldName + "_LSB", vl);
                 }
                 else
                 {
@@ -704,9 +704,9 @@ namespace MAX30134EVKitGui.Presenter
                     uniqueRegistersList.Add(bf.Address);
                 }
             }
-            foreach (int field in uniqueRegistersList)
+            foreach (int address in uniqueRegistersList)
             {
-                addressNValueList.Add(field, Protocol.RegisterRead(field));
+                addressNValueList.Add(address, Protocol.RegisterRead(address));
             }
             foreach (string field in cvSwvView.BitFields)
             {
@@ -746,9 +746,9 @@ namespace MAX30134EVKitGui.Presenter
                 BitField bf = Map.GetBitField(field);
                 uniqueRegistersList.Add(bf.Address);
             }
-            foreach (int field in uniqueRegistersList)
+            foreach (int address in uniqueRegistersList)
             {
-                addressNValueList.Add(field, Protocol.RegisterRead(field));
+                addressNValueList.Add(address, Protocol.RegisterRead(address));
             }
             foreach (string field in conversionView.BitFields)
             {
@@ -775,9 +775,9 @@ namespace MAX30134EVKitGui.Presenter
                 BitField bf = Map.GetBitField(field);
                 uniqueRegistersList.Add(bf.Address);
             }
-            foreach (int field in uniqueRegistersList)
+            foreach (int address in uniqueRegistersList)
             {
-                addressNValueList.Add(field, Protocol.RegisterRead(field));
+                addressNValueList.Add(address, Protocol.RegisterRead(address));
             }
             foreach (string field in eisView.BitFields)
             {
@@ -843,9 +843,9 @@ namespace MAX30134EVKitGui.Presenter
                         break;
                 }
             }
-            foreach (int field in uniqueRegistersList)
+            foreach (int address in uniqueRegistersList)
             {
-                addressNValueList.Add(field, Protocol.RegisterRead(field));
+                addressNValueList.Add(address, Protocol.RegisterRead(address));
             }
             foreach (string field in sensorAdcView.BitFields)
             {
@@ -940,9 +940,9 @@ namespace MAX30134EVKitGui.Presenter
                     uniqueRegistersList.Add(bf.Address);
                 }
             }
-            foreach (int field in uniqueRegistersList)
+            foreach (int address in uniqueRegistersList)
             {
-                addressNValueList.Add(field, Protocol.RegisterRead(field));
+                addressNValueList.Add(address, Protocol.RegisterRead(address));
             }
             foreach (string field in systemView.BitFields)
             {

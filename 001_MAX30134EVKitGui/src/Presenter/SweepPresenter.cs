@@ -41,8 +41,7 @@ namespace MAX30134EVKitGui.Presenter
         /// </summary>
         private void OnSweepViewImportClick(object sender, EventArgs e)
         {
-            // Despite its name, this flag is true once the header line has been read.
-            bool firstLine = false;
+            bool headerRead = false;
             int lineNumber = 0;
             // The model is cleared up front, so a failed import never leaves values from a
             // previous file behind.
@@ -68,7 +67,7 @@ namespace MAX30134EVKitGui.Presenter
                         if (values.Length != 0 && line != "")
                         {
                             //first valid line named the order of the settings.
-                            if (!firstLine)
+                            if (!headerRead)
                             {
                                 // create the list of bitfield in the order that user typed in the file.
                                 for (int i = 0; i < values.Length; i++)
@@ -104,7 +103,7 @@ namespace MAX30134EVKitGui.Presenter
                                     }
                                 }
                                 // Completed the first valid line.
-                                firstLine = true;
+                                headerRead = true;
                             }
                             // The next valid line are the values of the sweep file
                             else
