@@ -77,7 +77,7 @@ namespace MAX30134EVKitGui.Presenter {
 		}
 		private void OnRegisterImport(object sender, EventArgs e) {
 			// Suffix characters trimmed before hex parsing, so "1Ah" and "1AH" both parse to 26.
-			char[] s = { 'h', 'H' };
+			char[] hexSuffix = { 'h', 'H' };
 			bool good = true;
 			if (connectionState.ConnectState == ConnectState.Device) {
 				try {
@@ -96,8 +96,8 @@ namespace MAX30134EVKitGui.Presenter {
 							if (repo.MAX30134RegisterMap.Name == elements[0]) {
 								int addr = -1;
 								try {
-									string addrString = elements[1].TrimEnd(s);
-									string valString = elements[3].TrimEnd(s);
+									string addrString = elements[1].TrimEnd(hexSuffix);
+									string valString = elements[3].TrimEnd(hexSuffix);
 									addr = int.Parse(addrString, System.Globalization.NumberStyles.HexNumber);
 									int val = int.Parse(valString, System.Globalization.NumberStyles.HexNumber);
 									IMAX30134CachedProtocol protocol = repo.MAX30134CachedProtocol;
