@@ -299,7 +299,7 @@ namespace MAX30134EVKitGui.Presenter
                                 eisFineFreq = eisFineFreq > 7 ? eisFineFreq - 16 : eisFineFreq;
                                 if (frequency.EisClkDiv != eisClkDiv || frequency.EisFineFreq != eisFineFreq)
                                 {
-                                    Log.Fatal("Clock values written does not match the read back value"); ;
+                                    Log.Fatal("Clock values written does not match the read back value");
                                 }
 
                                 // The settle count must be written before the calibration and
@@ -362,7 +362,7 @@ namespace MAX30134EVKitGui.Presenter
                                 calibrationView.DisplayUpdatedCalibratedFrequency(freq, eisClkDiv, eisFineFreq, fastTrim, slowTrim, phaseCorrection, EisCalculator.CodeToPhaseDegrees(phaseCorrection), magnitudeCorrectionFactor);
                                 // Progress is the fraction of frequencies done. After 2 of 4, it is
                                 // 0.5.
-                                calibrationView.DisplayCalibrationProgress((double)(index + 1) / (double)blankCalibration.Count);
+                                calibrationView.DisplayCalibrationProgress((double)(index + 1) / blankCalibration.Count);
                             }
                         }
                         finally
@@ -724,7 +724,7 @@ namespace MAX30134EVKitGui.Presenter
                         }
                         else if (field.Name == "MAGNITUDE_CF")
                         {
-                            magnitudeAdj = (double)values[j];
+                            magnitudeAdj = values[j];
                             loadedWithEmpty |= calSweepModel.Empties.ElementAt(i)[j];
                         }
                         else

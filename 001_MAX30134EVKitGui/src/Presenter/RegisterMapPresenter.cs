@@ -42,7 +42,6 @@ namespace MAX30134EVKitGui.Presenter {
 		}
 
 		private void OnConnectionStateChanged(object sender, System.EventArgs e) {
-			ConnectState status = connectionState.ConnectState;
 		}
 		/// <summary>
 		/// Any connection message triggers a full reread while a device is connected.

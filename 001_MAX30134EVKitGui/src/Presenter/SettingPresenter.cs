@@ -295,9 +295,9 @@ namespace MAX30134EVKitGui.Presenter
                     cv.SlowTrim = 0;
                     cv.PhaseAdvance = 0;
                 }
-                Protocol.RegisterWrite("FAST_TRIM_ADJ", (int)cv.FastTrim);
-                Protocol.RegisterWrite("SLOW_TRIM_ADJ", (int)cv.SlowTrim);
-                Protocol.RegisterWrite("EIS_PHASE_ADVANCE", (int)cv.PhaseAdvance);
+                Protocol.RegisterWrite("FAST_TRIM_ADJ", cv.FastTrim);
+                Protocol.RegisterWrite("SLOW_TRIM_ADJ", cv.SlowTrim);
+                Protocol.RegisterWrite("EIS_PHASE_ADVANCE", cv.PhaseAdvance);
                 
                 eisView.DisplayBitField("FAST_TRIM_ADJ", cv.FastTrim);
                 eisView.DisplayBitField("SLOW_TRIM_ADJ", cv.SlowTrim);
@@ -434,8 +434,8 @@ namespace MAX30134EVKitGui.Presenter
                 if ((e.Value < 0) || (e.Value > referenceVolts))
                 {
                     formView.MessageBoxShow("DAC voltage must be between 0V and VREF (on Conversion Setup tab).");
-                    int ValueLSB = (int)Protocol.RegisterReadCache(Map.GetBitField(e.BitField + "_LSB"));
-                    int ValueMSB = (int)Protocol.RegisterReadCache(Map.GetBitField(e.BitField + "_MSB"));
+                    int ValueLSB = Protocol.RegisterReadCache(Map.GetBitField(e.BitField + "_LSB"));
+                    int ValueMSB = Protocol.RegisterReadCache(Map.GetBitField(e.BitField + "_MSB"));
                     double valueResult = (ValueMSB << 4 | ValueLSB) * lsbVolts / gain - offset;
                     
                     sensorAdcView.DisplayDacValue(e.BitField, valueResult);
@@ -561,16 +561,16 @@ namespace MAX30134EVKitGui.Presenter
 
                 // CV/SWV always uses fine frequency 0 for the calibration lookup. When no point is
                 // found, both trims are written as zero. Phase advance is not written here.
-                CalibrationValue cv = calibrationModel.GetCalibrationValue((byte)clkDiv, (sbyte)0);
+                CalibrationValue cv = calibrationModel.GetCalibrationValue((byte)clkDiv, 0);
                 if (cv == null)
                 {
-                    cv = new CalibrationValue((byte)clkDiv, (sbyte)0);
+                    cv = new CalibrationValue((byte)clkDiv, 0);
                     cv.FastTrim = 0;
                     cv.SlowTrim = 0;
                     cv.PhaseAdvance = 0;
                 }
-                Protocol.RegisterWrite("FAST_TRIM_ADJ", (int)cv.FastTrim);
-                Protocol.RegisterWrite("SLOW_TRIM_ADJ", (int)cv.SlowTrim);
+                Protocol.RegisterWrite("FAST_TRIM_ADJ", cv.FastTrim);
+                Protocol.RegisterWrite("SLOW_TRIM_ADJ", cv.SlowTrim);
 
                 cvSwvView.DisplayBitField("FAST_TRIM_ADJ", cv.FastTrim);
                 cvSwvView.DisplayBitField("SLOW_TRIM_ADJ", cv.SlowTrim);
@@ -905,7 +905,7 @@ namespace MAX30134EVKitGui.Presenter
                 }
             }
             // The integration options offered depend on whether CLK_SEL is 0 or not zero.
-            int value_clkSel = (int)Protocol.RegisterReadCache(Map.GetBitField("CLK_SEL"));
+            int value_clkSel = Protocol.RegisterReadCache(Map.GetBitField("CLK_SEL"));
             if (value_clkSel == 0)
             {
                 sensorAdcView.SetIntegrationOptions(SensorAdcView.IntegrationOption.ClockSelectLow);
