@@ -103,7 +103,7 @@ namespace MAX30134EVKitGui.Model
 
             // The invalid flag in bit 21 is read only for the current-measurement types 0x00 to
             // 0x0B and 0xF5 to 0xF8. For other types it stays false.
-            if (dataType >= 0x00 && dataType <= 0x0B || dataType >= 0b11110101 && dataType <= 0b11111000)
+            if (dataType >= FifoData.Sensor1DCCurrent && dataType <= FifoData.Sensor4EisImaginary || dataType >= FifoData.Sensor1EisDCCurrent && dataType <= FifoData.Sensor4EisDCCurrent)
             {
                 invalidBit = ((rawValue >> 21) & 0b1) == 1;
             }

@@ -309,7 +309,7 @@ namespace MAX30134EVKitGui.Presenter
                                 // Phase advance is set to 0 during the measurement so the measured
                                 // phase is the uncorrected phase.
                                 Protocol.RegisterWrite("EIS_PHASE_ADVANCE", 0);
-                                Protocol.EisCalibration(0);
+                                Protocol.EisCalibration((byte)SerialDevice.EisCalibration.FrequencyTrim);
                                 // The trims are read from the device, not the cache, because
                                 // EisCalibration has just set them.
                                 var fastTrim = (byte)Protocol.ReadBitField("FAST_TRIM_ADJ");
@@ -320,7 +320,7 @@ namespace MAX30134EVKitGui.Presenter
                                 calibrationView.Start();
 
                                 // Start Calibration Measurement
-                                Protocol.MeasurementStart(0, true);
+                                Protocol.MeasurementStart((int)MeasurementMode.Manual, true);
                                 // Waits until the device reports that the measurement has stopped, or
                                 // until the run is canceled.
                                 await StreamReadDataBlocking(streamResult);
@@ -443,22 +443,22 @@ namespace MAX30134EVKitGui.Presenter
                     var fifoData = FifoDataParser.Parse(data.Data[0] << 16 | data.Data[1] << 8 | data.Data[2]);
                     switch (fifoData.Tag)
                     {
-                        case 0xF5:
-                        case 0xF6:
-                        case 0xF7:
-                        case 0xF8:
+                        case FifoData.Sensor1EisDCCurrent:
+                        case FifoData.Sensor2EisDCCurrent:
+                        case FifoData.Sensor3EisDCCurrent:
+                        case FifoData.Sensor4EisDCCurrent:
                             streamResult.EisDC = data;
                             break;
-                        case 0x4:
-                        case 0x5:
-                        case 0x6:
-                        case 0x7:
+                        case FifoData.Sensor1EisReal:
+                        case FifoData.Sensor2EisReal:
+                        case FifoData.Sensor3EisReal:
+                        case FifoData.Sensor4EisReal:
                             streamResult.EisReal = data;
                             break;
-                        case 0x8:
-                        case 0x9:
-                        case 0xA:
-                        case 0xB:
+                        case FifoData.Sensor1EisImaginary:
+                        case FifoData.Sensor2EisImaginary:
+                        case FifoData.Sensor3EisImaginary:
+                        case FifoData.Sensor4EisImaginary:
                             streamResult.EisImaginary = data;
                             break;
                         default:

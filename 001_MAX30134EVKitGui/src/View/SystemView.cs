@@ -337,8 +337,8 @@ namespace MAX30134EVKitGui.View
 
                 // Code scales over 4096 steps of the reference. Example: 2048 * 1.536 / 4096 =
                 // 0.768 V.
-                double Vlow = low * this.ReferenceVoltage / 4096.0;
-                double Vhigh = high * this.ReferenceVoltage / 4096.0;
+                double Vlow = low * this.ReferenceVoltage / FifoData.SystemAdcMax;
+                double Vhigh = high * this.ReferenceVoltage / FifoData.SystemAdcMax;
                 this.lblSystemLowThreshold.Text = Vlow.ToString("0.000") + "V";
                 this.lblSystemHighThreshold.Text = Vhigh.ToString("0.000") + "V";
             });
