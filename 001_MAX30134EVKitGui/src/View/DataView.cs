@@ -161,14 +161,14 @@ namespace MAX30134EVKitGui.View
 
 
         /// <summary>
-        /// barPorportion is a fraction, scaled to percent. For example, 0.375 × 100 = 37.5, and
+        /// barProportion is a fraction, scaled to percent. For example, 0.375 × 100 = 37.5, and
         /// Math.Round's to-even default gives 38.
         /// </summary>
-        public void DisplayProgress(double barPorportion, string progressText)
+        public void DisplayProgress(double barProportion, string progressText)
         {
             this.InvokeIfRequired(f =>
             {
-                pbSweepProgress.Value = (int)Math.Round(barPorportion * 100);
+                pbSweepProgress.Value = (int)Math.Round(barProportion * 100);
                 lblSweepProgress.Text = progressText;
             });
         }
@@ -315,25 +315,25 @@ namespace MAX30134EVKitGui.View
 
             public double Conductance { get; private set; }
 
-            public double Suseceptance { get; private set; }
+            public double Susceptance { get; private set; }
 
             /// <summary>
             /// Leaves Frequency at 0. A row built with this constructor shows 0.000 in the Freq
             /// column.
             /// </summary>
-            public EisData(int channel, double conductacne, double suseceptance)
+            public EisData(int channel, double conductance, double susceptance)
             {
                 this.Channel = channel;
                 this.Frequency = 0;
-                this.Conductance = conductacne;
-                this.Suseceptance = suseceptance;
+                this.Conductance = conductance;
+                this.Susceptance = susceptance;
             }
-            public EisData(int channel, double frequency, double conductance, double suspectance)
+            public EisData(int channel, double frequency, double conductance, double susceptance)
             {
                 this.Channel = channel;
                 this.Frequency = frequency;
                 this.Conductance = conductance;
-                this.Suseceptance = suspectance;
+                this.Susceptance = susceptance;
             }
 
             /// <summary>
@@ -366,7 +366,7 @@ namespace MAX30134EVKitGui.View
                     // Admittance to impedance magnitude, |Z| = 1/|Y|. For G = 0.001 S and B =
                     // 0.001 S, |Y| ≈ 0.0014142 S, so |Z| ≈ 707.1 Ω. If G and B are both 0, this is
                     // double division by zero and gives infinity, not an exception.
-                    return 1.0 / Math.Sqrt((Conductance * Conductance) + (Suseceptance * Suseceptance));
+                    return 1.0 / Math.Sqrt((Conductance * Conductance) + (Susceptance * Susceptance));
                 }
             }
             public double Phase
@@ -375,7 +375,7 @@ namespace MAX30134EVKitGui.View
                 {
                     // Z = 1/Y, so Z's angle is the negative of Y's angle. For G = B = 0.001, atan2
                     // gives 45°, so Phase is −45°.
-                    return -1.0 * Math.Atan2(Suseceptance, Conductance) * 180.0 / Math.PI;
+                    return -1.0 * Math.Atan2(Susceptance, Conductance) * 180.0 / Math.PI;
                 }
             }
         }

@@ -158,14 +158,14 @@ namespace MAX30134EVKitGui.View
             });
         }
 
-        public void DisplayRow(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode, int fastTrim, 
+        public void DisplayRow(double frequencyHertz, int eisClkDiv, int fineFreqCode, int fastTrim, 
             int slowTrim, int phaseAdvance, double degrees, double magnitudeCF, int[] values,  bool[] empties)
         {
             dataGridView1.InvokeIfRequired(d => 
             {
                 // Degrees and magnitude are stored as formatted text, so readers of those cells
                 // get strings. For example, 12.3456 becomes "12.35".
-                d.Rows.Add(frequencyKiloHertz, eisClkDiv, fineFreqCode, fastTrim, slowTrim, phaseAdvance, degrees.ToString("F2"), magnitudeCF.ToString("F5"));
+                d.Rows.Add(frequencyHertz, eisClkDiv, fineFreqCode, fastTrim, slowTrim, phaseAdvance, degrees.ToString("F2"), magnitudeCF.ToString("F5"));
                 for (int i = 0; i < values.Length; i++)
                 {
                     if (!empties[i])
@@ -180,13 +180,13 @@ namespace MAX30134EVKitGui.View
             });
         }
 
-        public void DisplayRow(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode, int[] values, bool[] empties)
+        public void DisplayRow(double frequencyHertz, int eisClkDiv, int fineFreqCode, int[] values, bool[] empties)
         {
             dataGridView1.InvokeIfRequired(d =>
             {
                 // Trim, phase, degrees and magnitude stay blank until a calibrated update fills
                 // them.
-                d.Rows.Add(frequencyKiloHertz, eisClkDiv, fineFreqCode, null, null, null, null);
+                d.Rows.Add(frequencyHertz, eisClkDiv, fineFreqCode, null, null, null, null);
                 for (int i = 0; i < values.Length; i++)
                 {
                     if (!empties[i])
@@ -205,15 +205,15 @@ namespace MAX30134EVKitGui.View
             });
         }
 
-        public void DisplayUncalibratedFrequency(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode)
+        public void DisplayUncalibratedFrequency(double frequencyHertz, int eisClkDiv, int fineFreqCode)
         {
             dataGridView1.InvokeIfRequired(d =>
             {
-                d.Rows.Add(frequencyKiloHertz, eisClkDiv, fineFreqCode);
+                d.Rows.Add(frequencyHertz, eisClkDiv, fineFreqCode);
             });
         }
 
-        public void DisplayUpdatedCalibratedFrequency(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode, 
+        public void DisplayUpdatedCalibratedFrequency(double frequencyHertz, int eisClkDiv, int fineFreqCode, 
             int fastTrim, int slowTrim, int phaseAdvance, double degrees, double magCF)
         {
             dataGridView1.InvokeIfRequired(d =>

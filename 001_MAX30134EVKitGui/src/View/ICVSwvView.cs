@@ -22,9 +22,10 @@ namespace MAX30134EVKitGui.View
         void DisplayBitField(string name, int value);
         void DisplayDacStopVoltage(double value);
         /// <summary>
-        /// The meaning of the boolean flag is not given here.
+        /// The DAC index selects the converter, and dacEnabled reports whether that converter is
+        /// enabled.
         /// </summary>
-        void DisplayDacValue(double dacValue, int eisDac, bool v);
+        void DisplayDacValue(double value, int dacIndex, bool dacEnabled);
         void SetStepVoltageDropdownItems(List<double> list);
     }
 }

@@ -28,7 +28,7 @@ namespace MAX30134EVKitGui.View
 
         void DisplayDataTable(DataView.DisplayData[] datas);
 
-        void DisplayProgress(double barPorportion, string progressText);
+        void DisplayProgress(double barProportion, string progressText);
 
         void DisplayStatus(DataView.Status status);
 

@@ -27,7 +27,7 @@ namespace MAX30134EVKitGui.View
         void ClearCalibrationTable();
         /// <summary>
         /// A calibration entry is identified by the pair of clock divider and fine frequency code,
-        /// not by its frequency in kilohertz.
+        /// not by its frequency in hertz.
         /// </summary>
         void ClearCalibrationValue(int eisClkDiv, int fineFreqCode);
         void ClearCalibrationValues();
@@ -41,17 +41,17 @@ namespace MAX30134EVKitGui.View
         /// Overload for a calibrated frequency; values and empties are parallel arrays, where
         /// empties marks cells with no reading.
         /// </summary>
-        void DisplayRow(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode, int fastTrim,
+        void DisplayRow(double frequencyHertz, int eisClkDiv, int fineFreqCode, int fastTrim,
             int slowTrim, int phaseAdvance, double degrees, double magnitudeCF,
             int[] values, bool[] empties);
         /// <summary>
         /// Overload for a frequency without trim, phase or magnitude results.
         /// </summary>
-        void DisplayRow(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode,
+        void DisplayRow(double frequencyHertz, int eisClkDiv, int fineFreqCode,
             int[] values, bool[] empties);
-        void DisplayUpdatedCalibratedFrequency(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode,
+        void DisplayUpdatedCalibratedFrequency(double frequencyHertz, int eisClkDiv, int fineFreqCode,
             int fastTrim, int slowTrim, int phaseAdvance, double degrees, double magnitudeCF);
-        void DisplayUncalibratedFrequency(double frequencyKiloHertz, int eisClkDiv, int fineFreqCode);
+        void DisplayUncalibratedFrequency(double frequencyHertz, int eisClkDiv, int fineFreqCode);
         void RemoveCalibration(int eisClkDiv, int fineFreqCode);
         /// <summary>
         /// Start and Stop bracket a calibration run.

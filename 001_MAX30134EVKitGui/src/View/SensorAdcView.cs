@@ -28,7 +28,7 @@ namespace MAX30134EVKitGui.View
         /// </summary>
         private object[] integrationTimeClockSelLow = new object[] { 0.117, 0.234, 0.469, 0.938, 1.875, 3.75, 7.5, 15, 30, 60, 120, 240 };
         private object[] integrationTimeClockSelHigh = new object[] { 0.1, 0.2, 0.4, 0.8, 1.6, 3.2, 6.4, 12.8, 25.6, 51.2, 102.4, 204.8 };
-        private object[] integrationTimeClockCyles = new object[] { 4096, 8192, 16384, 32768, 65536, 131072, 262144, 524288, 1048576, 2097152, 4194304, 8388608 };
+        private object[] integrationTimeClockCycles = new object[] { 4096, 8192, 16384, 32768, 65536, 131072, 262144, 524288, 1048576, 2097152, 4194304, 8388608 };
 
         public enum IntegrationOption
         {
@@ -249,7 +249,7 @@ namespace MAX30134EVKitGui.View
                     cboConversionTime.Items.AddRange(integrationTimeClockSelHigh);
                     break;
                 case IntegrationOption.Counts:
-                    cboConversionTime.Items.AddRange(integrationTimeClockCyles);
+                    cboConversionTime.Items.AddRange(integrationTimeClockCycles);
                     break;
             }
 
@@ -359,8 +359,7 @@ namespace MAX30134EVKitGui.View
 
         private void OnDacVoltageTextBoxLeave(object sender, EventArgs e)
         {
-            TextBox txt = (TextBox)sender;
-            ParseDacVoltageAndWrite(txt);
+            ParseDacVoltageAndWrite((TextBox)sender);
         }
 
         private void OnFullScaleCurrentRangeSelectedIndexChanged(object sender, EventArgs e)

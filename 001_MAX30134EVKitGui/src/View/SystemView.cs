@@ -232,7 +232,7 @@ namespace MAX30134EVKitGui.View
             // with the same value.
             if (e.KeyCode == Keys.Return)
             {
-                this.ParseSystemThresholdTextBoxLeave((TextBox)sender);
+                this.ParseSystemThresholdTextBox((TextBox)sender);
                 e.Handled = true;
                 e.SuppressKeyPress = true;
             }
@@ -240,7 +240,7 @@ namespace MAX30134EVKitGui.View
 
         private void OnSystemThresholdTextBoxLeave(object sender, EventArgs e)
         {
-            this.ParseSystemThresholdTextBoxLeave((TextBox)sender);
+            this.ParseSystemThresholdTextBox((TextBox)sender);
         }
 
         private void OnTemperatureThresholdTextBoxKeyDown(object sender, KeyEventArgs e)
@@ -258,7 +258,7 @@ namespace MAX30134EVKitGui.View
             this.ParseTemperatureThresholdTextBox((TextBox)sender);
         }
 
-        private void ParseSystemThresholdTextBoxLeave(TextBox txt)
+        private void ParseSystemThresholdTextBox(TextBox txt)
         {
             // Skipped while DisplayBitField is filling the controls, so only user edits are
             // written.
