@@ -24,13 +24,13 @@ namespace MAX30134EVKitGui.Model
         /// Impedance from an ADC code: 2^14 * kCic * 2 * mV * 1000 / (code * full-scale µA). A code
         /// of 0 gives infinity rather than throwing, since this is double arithmetic.
         /// </summary>
-        public static double Value(double voltACPeakMilliVolt, double fullScaleCurrentMicroAmp, int code, double kCic)
+        public static double Impedance(double voltACPeakMilliVolt, double fullScaleCurrentMicroAmp, int code, double kCic)
         {
             return Math.Pow(2, 14) * kCic * 2 * voltACPeakMilliVolt * 1000 / (code * fullScaleCurrentMicroAmp);
         }
 
         /// <summary>
-        /// Exact reciprocal of Value, for the same inputs.
+        /// Exact reciprocal of Impedance, for the same inputs.
         /// </summary>
         public static double Admittance(double voltACPeakMilliVolt, double fullScaleCurrentMicroAmp, int code, double kCic)
         {

@@ -135,24 +135,24 @@ namespace MAX30134EVKitGui.Model
         /// </summary>
         private void USBInsertedHandler(object sender, EventArrivedEventArgs e)
         {
-            var t = e.NewEvent.Properties["TargetInstance"];
+            var targetInstanceProperty = e.NewEvent.Properties["TargetInstance"];
 
-            if (t != null)
+            if (targetInstanceProperty != null)
             {
-                var targetInstance = (ManagementBaseObject)t.Value;
+                var targetInstance = (ManagementBaseObject)targetInstanceProperty.Value;
 
                 if (targetInstance != null)
                 {
-                    string tmpStr = targetInstance.Properties["Dependent"].Value.ToString();
+                    string dependent = targetInstance.Properties["Dependent"].Value.ToString();
                     // Skips "DeviceID=" plus the opening quote, which is 10 characters. If the
                     // text is absent, IndexOf returns -1 and the substring starts at index 9.
-                    string tmpStr2 = tmpStr.Substring(tmpStr.IndexOf("DeviceID=") + 10);
+                    string deviceId = dependent.Substring(dependent.IndexOf("DeviceID=") + 10);
                     // The doubled backslash matches the escaped form in the WMI reference text.
                     string matchStr = string.Format("USB\\\\VID_{0}&PID_{1}", vid.ToString("X4"), pid.ToString("X4"));
 
-                    if (tmpStr2.StartsWith(matchStr))
+                    if (deviceId.StartsWith(matchStr))
                     {
-                        Log.Info("USB Inserted Detected " + tmpStr2);
+                        Log.Info("USB Inserted Detected " + deviceId);
                         Connected?.Invoke(this, new EventArgs());
                     }
                 }
@@ -161,21 +161,21 @@ namespace MAX30134EVKitGui.Model
 
         private void USBRemovedHandler(object sender, EventArrivedEventArgs e)
         {
-            var t = e.NewEvent.Properties["TargetInstance"];
+            var targetInstanceProperty = e.NewEvent.Properties["TargetInstance"];
 
-            if (t != null)
+            if (targetInstanceProperty != null)
             {
-                var targetInstance = (ManagementBaseObject)t.Value;
+                var targetInstance = (ManagementBaseObject)targetInstanceProperty.Value;
 
                 if (targetInstance != null)
                 {
-                    string tmpStr = targetInstance.Properties["Dependent"].Value.ToString();
-                    string tmpStr2 = tmpStr.Substring(tmpStr.IndexOf("DeviceID=") + 10);
+                    string dependent = targetInstance.Properties["Dependent"].Value.ToString();
+                    string deviceId = dependent.Substring(dependent.IndexOf("DeviceID=") + 10);
                     string matchStr = string.Format("USB\\\\VID_{0}&PID_{1}", vid.ToString("X4"), pid.ToString("X4"));
 
-                    if (tmpStr2.StartsWith(matchStr))
+                    if (deviceId.StartsWith(matchStr))
                     {
-                        Log.Info("USB Removal Detected " + tmpStr2);
+                        Log.Info("USB Removal Detected " + deviceId);
                         Disconnected?.Invoke(this, new EventArgs());
                     }
                 }

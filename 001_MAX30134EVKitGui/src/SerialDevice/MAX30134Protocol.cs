@@ -79,8 +79,8 @@ namespace MAX30134EVKitGui.SerialDevice {
 
             string[] split = read.Split(',');
 
-            var cmd = int.TryParse(split[0], out int intParsed);
-            if (cmd == false) {
+            var parsed = int.TryParse(split[0], out int commandCode);
+            if (parsed == false) {
                 throw new MAX30134ProtocolException(ParseError);
             }
 
@@ -88,7 +88,7 @@ namespace MAX30134EVKitGui.SerialDevice {
             // (fields 2..6) and a FIFO line has 3 (fields 2..4).
             int offset = 2; // cmd and timestamp
 
-            switch ((Command)intParsed) {
+            switch ((Command)commandCode) {
                 case Command.StatusData:
                     var statusData = new int[5];
                     // The timestamp is decimal. A short line throws IndexOutOfRangeException
@@ -112,16 +112,16 @@ namespace MAX30134EVKitGui.SerialDevice {
                     data = new StreamData(Command.FifoData, timeStamp1, fifoData);
                     break;
                 case Command.Measurement:
-                    var cmd1 = int.Parse(split[1]);
+                    var measurementValue = int.Parse(split[1]);
                     // A measurement notification is accepted only with value 1.
-                    if (cmd1 != 1) { // there was an error
+                    if (measurementValue != 1) { // there was an error
                         throw new MAX30134ProtocolException(ParseError);
                     }
 
-                    data = new StreamData(Command.Measurement, 0, new int[] { cmd1 });
+                    data = new StreamData(Command.Measurement, 0, new int[] { measurementValue });
                     break;
                 default:
-                    throw new MAX30134ProtocolException("Unexpected response byte " + (Command)intParsed);
+                    throw new MAX30134ProtocolException("Unexpected response byte " + (Command)commandCode);
             }
 
             return data;
@@ -316,14 +316,14 @@ namespace MAX30134EVKitGui.SerialDevice {
             string response1 = null, response2 = null;
             int tryCnt = 0;
             // The read timeout is used to count elapsed wait time during calibration.
-            int t = serial.ReadTimeout;
+            int readTimeout = serial.ReadTimeout;
             lock (serialLock)
             {
                 serial.WriteLine(command);
                 Log.Debug("Serial write: " + command);
                 // Calibration is slow: retries on read timeouts until two lines arrive or about
                 // 300000 ms of timeouts have accumulated. Only the first line is checked.
-                while ((response1 == null || response2 == null) && (tryCnt * t < 300000))
+                while ((response1 == null || response2 == null) && (tryCnt * readTimeout < 300000))
                 {
                     try
                     {
@@ -334,7 +334,7 @@ namespace MAX30134EVKitGui.SerialDevice {
                     catch (TimeoutException)
                     {
                         tryCnt++;
-                        Log.Info("EIS Calibration Read Line 0 timeout for " + (tryCnt * t) + "ms.");
+                        Log.Info("EIS Calibration Read Line 0 timeout for " + (tryCnt * readTimeout) + "ms.");
                     }
 
                 }
