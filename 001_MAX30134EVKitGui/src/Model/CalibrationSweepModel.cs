@@ -125,8 +125,7 @@ namespace MAX30134EVKitGui.Model
                         var pair = new Tuple<byte, sbyte>(clkDiv, fineFreq);
                         if (added.Add(pair))
                         {
-                            var freq = new CalibrationFrequency(clkDiv, fineFreq);
-                            freqs.Add(freq);
+                            freqs.Add(new CalibrationFrequency(clkDiv, fineFreq));
                         }
                     }
                 }
@@ -139,9 +138,9 @@ namespace MAX30134EVKitGui.Model
         /// non-calibration columns, skipping the six fixed ones. Extra values are ignored, and a
         /// short or null array leaves the remaining cells untouched.
         /// </summary>
-        public void AddSweep(byte clockDivder, sbyte fineFineFrequency, double[] sweepValues)
+        public void AddSweep(byte clockDivder, sbyte fineFrequency, double[] sweepValues)
         {
-            var idx = IndexOf(clockDivder, fineFineFrequency);
+            var idx = IndexOf(clockDivder, fineFrequency);
             if (idx < 0) return;
 
             var vals = values[idx];
@@ -266,13 +265,11 @@ namespace MAX30134EVKitGui.Model
 
             if (IsCalibrationEmpty(empties[idx]))
             {
-                var v = new CalibrationValue(clockDivder, fineFrequency);
-                return v;
+                return new CalibrationValue(clockDivder, fineFrequency);
             }
             else
             {
-                var v = new CalibrationValue(clockDivder, fineFrequency, (byte)values[idx][fastTrimAdjIdx], (byte)values[idx][slowTrimAdjIdx], (sbyte)values[idx][eisPhaseAdvanceIdx], values[idx][magnitudeCorrectionFactorIdx]);
-                return v;
+                return new CalibrationValue(clockDivder, fineFrequency, (byte)values[idx][fastTrimAdjIdx], (byte)values[idx][slowTrimAdjIdx], (sbyte)values[idx][eisPhaseAdvanceIdx], values[idx][magnitudeCorrectionFactorIdx]);
             }
         }
 
@@ -300,7 +297,6 @@ namespace MAX30134EVKitGui.Model
             for (int i = 0; i < values.Count; i++)
             {
                 double[] val = values[i];
-                bool[] emp = empties[i];
                 
                 // Exact double comparison works here because the stored values come from integral
                 // byte or sbyte inputs.
@@ -339,7 +335,6 @@ namespace MAX30134EVKitGui.Model
             for (int i = 0; i < values.Count; i++)
             {
                 double[] val = values[i];
-                bool[] emp = empties[i];
 
                 if (val[eisClkDivIdx] == clockDivder && val[eisFineFreqIdx] == fineFrequency)
                 {

@@ -113,8 +113,7 @@ namespace MAX30134EVKitGui.Model
             // initialiser.
             dataTypes.TryGetValue(dataType, out dataStr);
 
-            var fifoData = new FifoData(lastBit, value, invalidBit, dataType, dataStr);
-            return fifoData;
+            return new FifoData(lastBit, value, invalidBit, dataType, dataStr);
         }
     }
 }

@@ -450,7 +450,7 @@ namespace MAX30134EVKitGui.Presenter
         /// </summary>
         private DataView.Status DecodeStatus(int[] values)
         {
-            var status = new DataView.Status
+            return new DataView.Status
             {
                 VddOutOfRange = StatusBit(values, "VDD_OOR") ? DataView.StatusState.Active : DataView.StatusState.Inactive,
                 PowerReady = StatusBit(values, "PWR_RDY") ? DataView.StatusState.Active : DataView.StatusState.Inactive,
@@ -469,7 +469,6 @@ namespace MAX30134EVKitGui.Presenter
                 Sensor3Detect = StatusBit(values, "S3_DETECT") ? DataView.StatusState.Active : DataView.StatusState.Inactive,
                 Sensor4Detect = StatusBit(values, "S4_DETECT") ? DataView.StatusState.Active : DataView.StatusState.Inactive,
             };
-            return status;
         }
 
         private bool StatusBit(int[] values, string name)

@@ -42,7 +42,7 @@ namespace MAX30134EVKitGui.Presenter
         /// </summary>
         private CalibrationValues GetSensorAdcDCCalibrationValues()
         {
-            CalibrationValues returnvalue = new CalibrationValues()
+            return new CalibrationValues()
             {
                 DacAGain = calModel.SensorAdcCalibrationSetting.DacAGain,
                 DacAOffset= calModel.SensorAdcCalibrationSetting.DacAOffset,
@@ -63,7 +63,6 @@ namespace MAX30134EVKitGui.Presenter
                 SystemAdcGain = calModel.SensorAdcCalibrationSetting.SystemAdcGain,
                 SystemAdcOffset = calModel.SensorAdcCalibrationSetting.SystemAdcOffset,
             };
-            return returnvalue;
         }
 
         /// <summary>
