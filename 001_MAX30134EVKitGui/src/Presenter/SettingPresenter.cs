@@ -154,16 +154,15 @@ namespace MAX30134EVKitGui.Presenter
             // code rather than the typed value.
             double valueResult = (valueWrite * lsbVolts / gain) - offset;
 
-            string fieldNameRoot = dacBitField;
-            sensorAdcView.DisplayBitField(fieldNameRoot, valueWrite);
+            sensorAdcView.DisplayBitField(dacBitField, valueWrite);
             sensorAdcView.DisplayDacValue(dacBitField, valueResult);
 
             // The 12-bit code is split into bits 11..4 for the _MSB field and bits 3..0 for the
             // _LSB field. For example, code 2000 (0x7D0) gives MSB 0x7D and LSB 0x0.
             int vl = (valueWrite >> 4) & 0xFF;
-            Protocol.RegisterWrite(fieldNameRoot + "_MSB", vl);
+            Protocol.RegisterWrite(dacBitField + "_MSB", vl);
             vl = valueWrite & 0x0F;
-            Protocol.RegisterWrite(fieldNameRoot + "_LSB", vl);
+            Protocol.RegisterWrite(dacBitField + "_LSB", vl);
         }
 
         /// <summary>
@@ -460,10 +459,9 @@ namespace MAX30134EVKitGui.Presenter
                 {
                     int vh = (byte)(e.Value >> 8);
                     int vl = (byte)(e.Value & 0xFF);
-                    string fldName = fieldName;
-                    Log.Info("Write Bit Field: " + fldName + " Value: 0x" + e.Value.ToString("X2"));
-                    Protocol.RegisterWrite(fldName + "_MSB", vh);
-                    Protocol.RegisterWrite(fldName + "_LSB", vl);
+                    Log.Info("Write Bit Field: " + fieldName + " Value: 0x" + e.Value.ToString("X2"));
+                    Protocol.RegisterWrite(fieldName + "_MSB", vh);
+                    Protocol.RegisterWrite(fieldName + "_LSB", vl);
                 }
                 else
                 {
@@ -625,8 +623,9 @@ namespace MAX30134EVKitGui.Presenter
         }
 
         /// <summary>
-        /// Shared by the EIS and CV/SWV tabs. EIS_DAC_STOP is split into 12-bit halves here, the
-        /// same way as the stop-voltage handler, because the view reports it as one value.
+        /// Shared by the EIS and CV/SWV tabs. The 12-bit EIS_DAC_STOP code is split into its _MSB
+        /// and _LSB fields here, the same way as the stop-voltage handler, because the view reports
+        /// it as one value.
         /// </summary>
         void OnViewBitFieldWrite(object sender, BitFieldEventArgs e)
         {
