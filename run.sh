@@ -13,5 +13,5 @@ until ls "$COMPORT_DIR"/COM*.pnp >/dev/null 2>&1; do
     kill -0 $kit
     sleep 0.2
 done
-cd 001_MAX30134EVKitGui/bin/Debug/net48
+cd MAX30134EVKitGui/bin/Debug/net48
 mono MAX30134EVKitGui.exe
